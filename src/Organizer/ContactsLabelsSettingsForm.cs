@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data;
-using DALayer;
 
 namespace Organizer
 {

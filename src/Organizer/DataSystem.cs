@@ -122,7 +122,7 @@ namespace Organizer {
                     // For example, with a date of 15 June and both fragments set to 2, events from
                     // 15 April to 15 August are loaded.
                     calendarEventsTA.PortionFill(DataSet.CalendarEvents, Global.CurrentScheduleDate.AddMonths((-1)*Settings.Default.MinCalendarEventsDateFragment), Global.CurrentScheduleDate.AddMonths(Settings.Default.MaxCalendarEventsDateFragment));
-                    participationsTA.PortionFill(DataSet.Participations, Global.CurrentScheduleDate.AddDays((-1)*Settings.Default.MinCalendarEventsDateFragment), Global.CurrentScheduleDate.AddDays(Settings.Default.MaxCalendarEventsDateFragment));
+                    participationsTA.PortionFill(DataSet.Participations, Global.CurrentScheduleDate.AddMonths((-1)*Settings.Default.MinCalendarEventsDateFragment), Global.CurrentScheduleDate.AddMonths(Settings.Default.MaxCalendarEventsDateFragment));
                 }
 
                 concernsTA.Fill(dataSet.Concerns);

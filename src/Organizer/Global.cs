@@ -800,19 +800,19 @@ namespace Organizer
 		public static string GetDayOfWeekText(ScheduleDayOfWeek daysOfWeek)
 		{
 			string dayOfWeekText = "";
-			if ((daysOfWeek & ScheduleDayOfWeek.Monday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Mon) != 0)
 				dayOfWeekText = dayOfWeekText + "Δευτέρα, ";
-			if ((daysOfWeek & ScheduleDayOfWeek.Tuesday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Tue) != 0)
 				dayOfWeekText = dayOfWeekText + "Τρίτη, ";
-			if ((daysOfWeek & ScheduleDayOfWeek.Wednesday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Wed) != 0)
 				dayOfWeekText = dayOfWeekText + "Τετάρτη, ";
-			if ((daysOfWeek & ScheduleDayOfWeek.Thursday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Thu) != 0)
 				dayOfWeekText = dayOfWeekText + "Πέμπτη, ";
-			if ((daysOfWeek & ScheduleDayOfWeek.Friday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Fri) != 0)
 				dayOfWeekText = dayOfWeekText + "Παρασκευή, ";
-			if ((daysOfWeek & ScheduleDayOfWeek.Saturday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Sat) != 0)
 				dayOfWeekText = dayOfWeekText + "Σάββατο, ";
-			if ((daysOfWeek & ScheduleDayOfWeek.Sunday) != 0)
+			if ((daysOfWeek & ScheduleDayOfWeek.Sun) != 0)
 				dayOfWeekText = dayOfWeekText + "Κυριακή, ";
 			dayOfWeekText = dayOfWeekText.Remove(dayOfWeekText.Length - 2, 2);
 			return dayOfWeekText;
@@ -830,16 +830,16 @@ namespace Organizer
 				case RecurrenceType.Daily:
 					switch (pattern.DailyRecurrenceMode)
 					{
-						case DailyRecurrenceMode.EveryNDays:
+						case DailyRecurrenceMode.Interval:
 							if (pattern.Interval == 1)
 								tempText = tempText + "ημέρα";
 							else
 								tempText = tempText + pattern.Interval.ToString() + " ημέρες";
 							break;
-						case DailyRecurrenceMode.EveryWeekday:
+						case DailyRecurrenceMode.WeekDay:
 							tempText = tempText + "καθημερινή";
 							break;
-						case DailyRecurrenceMode.EveryWeekendDay:
+						case DailyRecurrenceMode.WeekendDay:
 							tempText = tempText + "Σαββατοκύριακο";
 							break;
 					}
@@ -857,7 +857,7 @@ namespace Organizer
 					else
 						tempText = tempText + "ημέρα " + pattern.DayOfMonth.ToString() + " κάθε " + pattern.Interval.ToString() + " μήνες";
 					break;
-				case RecurrenceType.MonthlyNth:
+				case RecurrenceType.MonthNth:
 					tempText = tempText + pattern.OccurrenceInMonth.ToString() + " " + GetDayOfWeekText(pattern.DayOfWeek);
 					if (pattern.Interval <= 1)
 						tempText = tempText + " του κάθε μήνα";
@@ -867,7 +867,7 @@ namespace Organizer
 				case RecurrenceType.Yearly:
 					tempText = tempText + DateTimeFormatInfo.CurrentInfo.GetMonthName(pattern.MonthOfYear) + " " + pattern.DayOfMonth.ToString();
 					break;
-				case RecurrenceType.YearlyNth:
+				case RecurrenceType.YearNth:
 					tempText = tempText + pattern.OccurrenceInMonth.ToString() + " " + GetDayOfWeekText(pattern.DayOfWeek);
 					tempText = tempText + " από " + DateTimeFormatInfo.CurrentInfo.GetMonthName(pattern.MonthOfYear);
 					break;
@@ -957,14 +957,15 @@ namespace Organizer
 		}
 
 		/// <summary>
-		/// The built-in schemes here are matched by names with spaces ("Office 2010 Blue"), unlike
-		/// the ribbon overload above ("Office2010Blue").
+		/// The forms' colour schemes and the cases here are named with spaces ("Office 2010 Blue"),
+		/// while the theme setting holds the ribbon keys ("Office2010Blue"), so the key is spaced out first.
 		/// </summary>
 		public static void SetTheme(string theme, ref VisualStyleManager visualStyleManager, ref UICommandManager commandManager)
 		{
 			try
 			{
 				Cursor.Current = Cursors.WaitCursor;
+				theme = theme.Replace("2010", " 2010 ").Trim();
 				if (visualStyleManager.ColorSchemes.Contains(theme))
 				{
 					visualStyleManager.DefaultColorScheme = theme;

@@ -3,8 +3,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using DataLibrary;
-using Janus.Data;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
@@ -37,6 +35,16 @@ namespace Organizer
                 // Reload rereads the stored settings before anything below depends on them, such
                 // as DayColumns.
                 Properties.Settings.Default.Reload();
+
+                // On the first run no database location is stored yet, so the user must choose
+                // one; cancelling closes the program.
+                if (!File.Exists(Global.DataPath + "DatabaseFilePath.txt"))
+                {
+                    Global.CloseSplash();
+                    ShowChangeDatabaseForm(true);
+                    if (!File.Exists(Global.DataPath + "DatabaseFilePath.txt"))
+                        return;
+                }
 
                 RefreshData();
                 ApplyFormatConditions();
@@ -455,28 +463,28 @@ namespace Organizer
                         SetCalendarToDate(DateTime.Today);
                         break;
                     case "DayView":
-                        schedule.View = Janus.Windows.Schedule.ScheduleView.DayView;
+                        schedule.View = Janus.Windows.Schedule.ScheduleView.Day;
                         dayViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.True;
                         workWeekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         weekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         monthViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         break;
                     case "WorkWeekView":
-                        schedule.View = Janus.Windows.Schedule.ScheduleView.WorkWeekView;
+                        schedule.View = Janus.Windows.Schedule.ScheduleView.CustomWeek;
                         dayViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         workWeekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.True;
                         weekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         monthViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         break;
                     case "WeekView":
-                        schedule.View = Janus.Windows.Schedule.ScheduleView.WeekView;
+                        schedule.View = Janus.Windows.Schedule.ScheduleView.Week;
                         dayViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         workWeekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         weekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.True;
                         monthViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         break;
                     case "MonthView":
-                        schedule.View = Janus.Windows.Schedule.ScheduleView.MonthView;
+                        schedule.View = Janus.Windows.Schedule.ScheduleView.Month;
                         dayViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         workWeekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         weekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;

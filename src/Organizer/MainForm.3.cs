@@ -281,7 +281,7 @@ namespace Organizer
                         break;
 
                     case "WorkWeekView":
-                        schedule.View = ScheduleView.WorkWeek;
+                        schedule.View = ScheduleView.CustomWeek;
                         dayViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
                         workWeekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.True;
                         weekViewCmd.Checked = Janus.Windows.UI.InheritableBoolean.False;
@@ -305,7 +305,7 @@ namespace Organizer
                         break;
 
                     case "SixtyMinutes":
-                        schedule.Interval = Interval.OneHour;
+                        schedule.Interval = Interval.SixtyMinutes;
                         break;
 
                     case "ThirtyMinutes":
@@ -711,7 +711,7 @@ namespace Organizer
 
                     // Departments Tab
                     departmentsTab.Dock = Properties.Settings.Default.DepartmentsTabPosition;
-                    departmentsTab.TabStripAlignment = Properties.Settings.Default.DepartmentsTabPosition == DockStyle.Top ? TabStripAlignment.Top : TabStripAlignment.Right;
+                    departmentsTab.TabStripAlignment = Properties.Settings.Default.DepartmentsTabPosition == DockStyle.Top ? TabStripAlignment.Top : TabStripAlignment.Bottom;
                     departmentsTab.Visible = !Properties.Settings.Default.HideUniqueDepartmentTab || !(DataSystem.DataSet.Departments.Count == 1);
 
                     // Owners Header

@@ -6,7 +6,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using C1.C1Report;
 using Microsoft.VisualBasic.FileIO;
-using Janus.Data;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
@@ -14,11 +13,7 @@ using Janus.Windows.Ribbon;
 using Janus.Windows.Schedule;
 using Janus.Windows.UI;
 using Janus.Windows.UI.Dock;
-using Organizer.Data.Access.TableAdapters;
-using Organizer.Forms;
 using Organizer.Properties;
-using Organizer.Reports;
-using DataObject = Organizer.Data.Access.DataObject;
 using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 
 namespace Organizer

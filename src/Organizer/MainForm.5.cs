@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
-using Janus.Data;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.Common;
 using Janus.Windows.EditControls;

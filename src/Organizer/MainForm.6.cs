@@ -520,30 +520,30 @@ namespace Organizer
                 {
                     report.Layout.ColumnLayout = ColumnLayoutEnum.ColumnFirst;
                     report.Layout.Columns = (int)Properties.Settings.Default.CustomLabelColumnsCount;
-                    // 56.692913386 converts the stored centimetre settings into twips (1440 per
-                    // inch / 2.54). For example, a 2.5 cm top margin becomes about 141.73 twips.
+                    // 56.692913386 converts the stored millimetre settings into twips (1440 per
+                    // inch / 25.4). For example, a 2.5 mm top margin becomes about 141.73 twips.
                     // Every custom label dimension below uses the same factor, so a change to the
                     // settings' unit must change all of them together.
-                    report.Layout.MarginTop = (double)(56.692913386M * Properties.Settings.Default.CustomLabelTopMargin);
-                    report.Layout.MarginLeft = (double)(56.692913386M * Properties.Settings.Default.CustomLabelLeftMargin);
-                    report.Layout.LabelSpacingX = (double)(56.692913386M * Properties.Settings.Default.CustomLabelHorizontalDistance);
-                    report.Layout.LabelSpacingY = (double)(56.692913386M * Properties.Settings.Default.CustomLabelVerticalDistance);
-                    report.Fields["LabelField"].MarginLeft = (double)(56.692913386M * Properties.Settings.Default.CustomLabelLeftPadding);
-                    report.Fields["LabelField"].MarginTop = (double)(56.692913386M * Properties.Settings.Default.CustomLabelTopPadding);
-                    report.Fields["LabelField"].Height = (double)(56.692913386M * Properties.Settings.Default.CustomLabelHeight);
-                    report.Fields["LabelField"].Width = (double)(56.692913386M * Properties.Settings.Default.CustomLabelWidth);
+                    report.Layout.MarginTop = (double)(56.692913386 * Properties.Settings.Default.CustomLabelTopMargin);
+                    report.Layout.MarginLeft = (double)(56.692913386 * Properties.Settings.Default.CustomLabelLeftMargin);
+                    report.Layout.LabelSpacingX = (double)(56.692913386 * Properties.Settings.Default.CustomLabelHorizontalDistance);
+                    report.Layout.LabelSpacingY = (double)(56.692913386 * Properties.Settings.Default.CustomLabelVerticalDistance);
+                    report.Fields["LabelField"].MarginLeft = (double)(56.692913386 * Properties.Settings.Default.CustomLabelLeftPadding);
+                    report.Fields["LabelField"].MarginTop = (double)(56.692913386 * Properties.Settings.Default.CustomLabelTopPadding);
+                    report.Fields["LabelField"].Height = (double)(56.692913386 * Properties.Settings.Default.CustomLabelHeight);
+                    report.Fields["LabelField"].Width = (double)(56.692913386 * Properties.Settings.Default.CustomLabelWidth);
                     // The field sits at the section origin, so the padding margins above are the
                     // only inset inside each label.
                     report.Fields["LabelField"].Left = 0.0;
                     report.Fields["LabelField"].Top = 0.0;
                     // One label column is as wide as the label plus the horizontal gap. For
-                    // example, 6.35 cm + 0.25 cm gives 6.6 cm, about 374.17 twips. The columns
+                    // example, 63.5 mm + 2.5 mm gives 66 mm, about 3741.73 twips. The columns
                     // count and left margin have to fit the paper with this width.
-                    report.Layout.Width = (double)(56.692913386M * (Properties.Settings.Default.CustomLabelHorizontalDistance + Properties.Settings.Default.CustomLabelWidth));
+                    report.Layout.Width = (double)(56.692913386 * (Properties.Settings.Default.CustomLabelHorizontalDistance + Properties.Settings.Default.CustomLabelWidth));
                     // The detail section is as tall as one label plus the vertical gap, so each
-                    // record moves down one label pitch. For example, 3.81 cm + 0.0 cm gives about
-                    // 216 twips.
-                    report.Sections["Detail"].Height = (double)(56.692913386M * (Properties.Settings.Default.CustomLabelVerticalDistance + Properties.Settings.Default.CustomLabelHeight));
+                    // record moves down one label pitch. For example, 38.1 mm + 0.0 mm gives about
+                    // 2160 twips.
+                    report.Sections["Detail"].Height = (double)(56.692913386 * (Properties.Settings.Default.CustomLabelVerticalDistance + Properties.Settings.Default.CustomLabelHeight));
                 } 
                 
                 OrganizerDataSet.ContactsDataTable contactsTable = null;

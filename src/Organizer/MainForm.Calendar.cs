@@ -36,14 +36,14 @@ namespace Organizer
                 // Εκχώρηση του Printer στο αντικείμενο της εκτύπωσης
                 schedulePrintDocument.PrinterSettings = schedulePrintDocument.DefaultPageSettings.PrinterSettings;
 
-                if (schedule.View == ScheduleView.Daily ||
-                    schedule.View == ScheduleView.Workweek)
+                if (schedule.View == ScheduleView.Day ||
+                    schedule.View == ScheduleView.CustomWeek)
                 {
                     schedulePrintDocument.StartTime = Settings.Default.CalendarPrintDailyStartTime;
                     schedulePrintDocument.EndTime = Settings.Default.CalendarPrintDailyEndTime;
                 }
                 
-                if (schedule.View == ScheduleView.Weekly)
+                if (schedule.View == ScheduleView.Week)
                 {
                     schedulePrintDocument.StartTime = Settings.Default.CalendarPrintWeeklyStartTime;
                     schedulePrintDocument.EndTime = Settings.Default.CalendarPrintWeeklyEndTime;
@@ -56,7 +56,7 @@ namespace Organizer
                         schedulePrintDocument.LayoutPages = LayoutPages.None;
                 }
 
-                if (schedule.View == ScheduleView.Monthly)
+                if (schedule.View == ScheduleView.Month)
                 {
                     schedulePrintDocument.GrayShading = false;
 
@@ -554,7 +554,7 @@ namespace Organizer
         private void SetDepartmentNotes(int selectedDepartmentID)
         {
             departmentNotesGrid.RootTable.RemoveFilter();
-            departmentNotesGrid.RootTable.FilterCondition = new GridEXFilterCondition(departmentNotesGrid.RootTable.Columns["DepartmentID"], ConditionOperator.Equal, selectedDepartmentID);
+            departmentNotesGrid.RootTable.FilterCondition = new GridEXFilterCondition(departmentNotesGrid.RootTable.Columns["DepartmentID"], Janus.Windows.GridEX.ConditionOperator.Equal, selectedDepartmentID);
         }
 
         private void calendarEventsGrid_DeletingRecords(object sender, CancelEventArgs e)

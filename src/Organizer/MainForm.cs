@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Janus.Data;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
@@ -17,8 +16,6 @@ using Janus.Windows.UI.StatusBar;
 
 using C1.C1Report;
 
-using Organizer.Management;
-using OrganizerLibrary;
 
 namespace Organizer
 {

@@ -111,7 +111,7 @@ namespace Organizer
                     printDialog.PrinterSettings = Properties.Settings.Default.NotePageSettings.PrinterSettings;
                     printDialog.PrinterSettings.DefaultPageSettings.Landscape = Properties.Settings.Default.NotePageSettings.Landscape;
                     printDialog.PrinterSettings.DefaultPageSettings.PaperSource = Properties.Settings.Default.NotePageSettings.PaperSource;
-                    printDialog.PrinterSettings.DefaultPageSettings.Color = Properties.Settings.Default.NotesPageSettings.Color;
+                    printDialog.PrinterSettings.DefaultPageSettings.Color = Properties.Settings.Default.NotePageSettings.Color;
 
                     if (printDialog.ShowDialog() == DialogResult.OK)
                     {

@@ -1106,7 +1106,6 @@ namespace Organizer
       // 
       // okBtn
       // 
-      okBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
       okBtn.Location = new System.Drawing.Point(357, 315);
       okBtn.Name = "okBtn";
       okBtn.Size = new System.Drawing.Size(72, 23);

@@ -72,9 +72,17 @@ namespace Organizer
                     Global.AssemblyTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) ==
                     DialogResult.Yes)
                 {
-                    string registrationNumber = Licenser.TransferLicense(othersSerialNumberTxtBox.Text);
-                    // An empty result means the transfer failed. The flag stays false, so OK
-                    // closes without asking.
+                    string registrationNumber;
+                    try
+                    {
+                        registrationNumber = Licenser.TransferLicense(othersSerialNumberTxtBox.Text);
+                    }
+                    catch (InvalidCodeException)
+                    {
+                        registrationNumber = "";
+                    }
+                    // A malformed serial number ends in an empty result: the transfer failed. The
+                    // flag stays false, so OK closes without asking.
                     if (registrationNumber == "")
                     {
                         MessageBox.Show(Properties.Resources.TransferLicenseFailedMessage, Global.AssemblyTitle);

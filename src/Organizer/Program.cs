@@ -1,0 +1,47 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Organizer
+{
+    /// <summary>
+    /// The program's entry point.
+    /// </summary>
+    static class Program
+    {
+        /// <summary>
+        /// Starts the program: a Greek culture for the texts and the amounts in words, the splash,
+        /// then the main window. An error of the main window's constructor is shown to the user
+        /// and ends the program.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // The texts are Greek and Global.ConvertCurrencyToString expects the Greek decimal
+            // separator, whatever the system's locale.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("el-GR");
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("el-GR");
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            Global.ShowSplash();
+
+            MainForm mainForm;
+            try
+            {
+                mainForm = new MainForm();
+            }
+            catch (Exception e)
+            {
+                // The constructor has recorded the error; its message is meant for the user.
+                Global.CloseSplash();
+                MessageBox.Show(e.Message, Global.AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Application.Run(mainForm);
+        }
+    }
+}

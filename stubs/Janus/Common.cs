@@ -1,0 +1,244 @@
+// Stand-in for the Janus Windows.Common namespace: colour schemes kept by name in a style manager
+// (no look is drawn), and the keyed collection the other stand-in collections build on.
+
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace Janus.Windows.Common
+{
+    #region Enums
+
+    /// <summary>
+    /// Visual style of a colour scheme; kept as a setting only.
+    /// </summary>
+    public enum VisualStyle
+    {
+        /// <summary>Office 2010 style.</summary>
+        Office2010,
+        /// <summary>Visual Studio 2010 style.</summary>
+        VS2010
+    }
+
+    /// <summary>
+    /// Office colour of a colour scheme; kept as a setting only.
+    /// </summary>
+    public enum OfficeColorScheme
+    {
+        /// <summary>Blue.</summary>
+        Blue,
+        /// <summary>Black.</summary>
+        Black,
+        /// <summary>Silver.</summary>
+        Silver,
+        /// <summary>A custom colour (OfficeCustomColor).</summary>
+        Custom
+    }
+
+    #endregion
+
+    #region KeyedItemCollection
+
+    /// <summary>
+    /// A list of items that can also be reached by their key (exact, case-sensitive match).
+    /// Owners are told of every change through ItemAdded, ItemRemoved and Changed.
+    /// </summary>
+    public class KeyedItemCollection<T> : Collection<T> where T : class
+    {
+        private readonly Func<T, string> keyOf;
+
+        /// <summary>
+        /// Creates the collection with the function that reads an item's key.
+        /// </summary>
+        public KeyedItemCollection(Func<T, string> keyOf)
+        {
+            this.keyOf = keyOf;
+        }
+
+        /// <summary>
+        /// The first item with this key, or null when none has it.
+        /// </summary>
+        public T this[string key]
+        {
+            get
+            {
+                foreach (T item in this)
+                {
+                    if (item != null && string.Equals(keyOf(item), key, StringComparison.Ordinal))
+                    {
+                        return item;
+                    }
+                }
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Tells whether an item with this key is in the collection.
+        /// </summary>
+        public bool Contains(string key)
+        {
+            return this[key] != null;
+        }
+
+        /// <summary>
+        /// Adds the items in order.
+        /// </summary>
+        public void AddRange(T[] items)
+        {
+            if (items == null)
+            {
+                return;
+            }
+            foreach (T item in items)
+            {
+                Add(item);
+            }
+        }
+
+        /// <summary>Raised after an item is added.</summary>
+        internal event Action<T> ItemAdded;
+
+        /// <summary>Raised after an item is removed.</summary>
+        internal event Action<T> ItemRemoved;
+
+        /// <summary>Raised after any change.</summary>
+        internal event EventHandler Changed;
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            OnAdded(item);
+            OnChanged();
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            T old = this[index];
+            base.SetItem(index, item);
+            OnRemoved(old);
+            OnAdded(item);
+            OnChanged();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            T old = this[index];
+            base.RemoveItem(index);
+            OnRemoved(old);
+            OnChanged();
+        }
+
+        protected override void ClearItems()
+        {
+            T[] old = new T[Count];
+            CopyTo(old, 0);
+            base.ClearItems();
+            foreach (T item in old)
+            {
+                OnRemoved(item);
+            }
+            OnChanged();
+        }
+
+        private void OnAdded(T item)
+        {
+            if (ItemAdded != null && item != null)
+            {
+                ItemAdded(item);
+            }
+        }
+
+        private void OnRemoved(T item)
+        {
+            if (ItemRemoved != null && item != null)
+            {
+                ItemRemoved(item);
+            }
+        }
+
+        private void OnChanged()
+        {
+            if (Changed != null)
+            {
+                Changed(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    #endregion
+
+    #region JanusColorScheme
+
+    /// <summary>
+    /// A named colour scheme. Its values are kept; no look is drawn from them.
+    /// </summary>
+    public class JanusColorScheme
+    {
+        /// <summary>Name the scheme is found by.</summary>
+        public string Name { get; set; }
+
+        /// <summary>Colour of highlighted text.</summary>
+        public Color HighlightTextColor { get; set; }
+
+        /// <summary>Office colour of the scheme.</summary>
+        public OfficeColorScheme OfficeColorScheme { get; set; }
+
+        /// <summary>Colour used with OfficeColorScheme.Custom.</summary>
+        public Color OfficeCustomColor { get; set; }
+
+        /// <summary>Visual style of the scheme.</summary>
+        public VisualStyle VisualStyle { get; set; }
+    }
+
+    /// <summary>
+    /// The colour schemes of a style manager, found by name.
+    /// </summary>
+    public class JanusColorSchemeCollection : KeyedItemCollection<JanusColorScheme>
+    {
+        /// <summary>
+        /// Creates an empty collection keyed by scheme name.
+        /// </summary>
+        public JanusColorSchemeCollection() : base(s => s.Name)
+        {
+        }
+    }
+
+    #endregion
+
+    #region VisualStyleManager
+
+    /// <summary>
+    /// Holds the colour schemes by name and the name of the one in use.
+    /// </summary>
+    public class VisualStyleManager : Component
+    {
+        private readonly JanusColorSchemeCollection colorSchemes = new JanusColorSchemeCollection();
+
+        /// <summary>Creates a manager.</summary>
+        public VisualStyleManager()
+        {
+        }
+
+        /// <summary>Creates a manager owned by a container.</summary>
+        public VisualStyleManager(IContainer container) : this()
+        {
+            if (container != null)
+            {
+                container.Add(this);
+            }
+        }
+
+        /// <summary>The colour schemes, found by name.</summary>
+        public JanusColorSchemeCollection ColorSchemes
+        {
+            get { return colorSchemes; }
+        }
+
+        /// <summary>Name of the colour scheme in use.</summary>
+        public string DefaultColorScheme { get; set; }
+    }
+
+    #endregion
+}
