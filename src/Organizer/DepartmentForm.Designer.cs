@@ -110,7 +110,6 @@ namespace Organizer
             // 
             this.employeesBindingSource.DataMember = "DepartmentsEmployees";
             this.employeesBindingSource.DataSource = this.departmentsBindingSource;
-            this.employeesBindingSource.Sort = "FullName";
             // 
             // concernsBindingSource
             // 

@@ -151,6 +151,14 @@ namespace Organizer
             Janus.Windows.UI.CommandBars.UICommand NewNote3 = new Janus.Windows.UI.CommandBars.UICommand("NewNote");
             Janus.Windows.UI.CommandBars.UICommand EditDepartmentNote2 = new Janus.Windows.UI.CommandBars.UICommand("EditDepartmentNote");
             Janus.Windows.UI.CommandBars.UICommand DeleteDepartmentNote2 = new Janus.Windows.UI.CommandBars.UICommand("DeleteDepartmentNote");
+            Janus.Windows.Common.JanusColorScheme janusColorScheme1 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme2 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme3 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme4 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme5 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme6 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme7 = new Janus.Windows.Common.JanusColorScheme();
+            Janus.Windows.Common.JanusColorScheme janusColorScheme8 = new Janus.Windows.Common.JanusColorScheme();
             Janus.Windows.GridEX.GridEXTable contactsBriefTable = new Janus.Windows.GridEX.GridEXTable();
             Janus.Windows.GridEX.GridEXColumn contactsBriefTable_ContactID = new Janus.Windows.GridEX.GridEXColumn("ContactID");
             Janus.Windows.GridEX.GridEXColumn contactsBriefTable_LastName = new Janus.Windows.GridEX.GridEXColumn("LastName");
@@ -160,7 +168,6 @@ namespace Organizer
             Janus.Windows.GridEX.GridEXColumn contactsBriefTable_Mobile = new Janus.Windows.GridEX.GridEXColumn("Mobile");
             Janus.Windows.GridEX.GridEXColumn contactsBriefTable_PersonalEmail = new Janus.Windows.GridEX.GridEXColumn("PersonalEmail");
             Janus.Windows.GridEX.GridEXColumn contactsBriefTable_WorkEmail = new Janus.Windows.GridEX.GridEXColumn("WorkEmail");
-            Janus.Windows.GridEX.GridEXColumn contactsBriefTable_Photo = new Janus.Windows.GridEX.GridEXColumn("Photo");
             Janus.Windows.GridEX.GridEXTable contactsDetailsTable = new Janus.Windows.GridEX.GridEXTable();
             Janus.Windows.GridEX.GridEXColumn contactsDetailsTable_ContactID = new Janus.Windows.GridEX.GridEXColumn("ContactID");
             Janus.Windows.GridEX.GridEXColumn contactsDetailsTable_ScaledPhoto = new Janus.Windows.GridEX.GridEXColumn("ScaledPhoto");
@@ -207,7 +214,6 @@ namespace Organizer
             Janus.Windows.GridEX.GridEXColumn contactsCategoriesTable_Mobile = new Janus.Windows.GridEX.GridEXColumn("Mobile");
             Janus.Windows.GridEX.GridEXColumn contactsCategoriesTable_PersonalEmail = new Janus.Windows.GridEX.GridEXColumn("PersonalEmail");
             Janus.Windows.GridEX.GridEXColumn contactsCategoriesTable_WorkEmail = new Janus.Windows.GridEX.GridEXColumn("WorkEmail");
-            Janus.Windows.GridEX.GridEXColumn contactsCategoriesTable_Photo = new Janus.Windows.GridEX.GridEXColumn("Photo");
             Janus.Windows.GridEX.GridEXLayout contactsBriefLayout = new Janus.Windows.GridEX.GridEXLayout();
             Janus.Windows.GridEX.GridEXLayout contactsDetailsLayout = new Janus.Windows.GridEX.GridEXLayout();
             Janus.Windows.GridEX.GridEXLayout contactsCardsLayout = new Janus.Windows.GridEX.GridEXLayout();
@@ -237,7 +243,6 @@ namespace Organizer
             Janus.Windows.GridEX.GridEXColumn departmentsEmployeesChildTable_Mobile = new Janus.Windows.GridEX.GridEXColumn("Mobile");
             Janus.Windows.GridEX.GridEXColumn departmentsEmployeesChildTable_Email = new Janus.Windows.GridEX.GridEXColumn("Email");
             Janus.Windows.GridEX.GridEXColumn departmentsEmployeesChildTable_HasCalendar = new Janus.Windows.GridEX.GridEXColumn("HasCalendar");
-            Janus.Windows.GridEX.GridEXColumn departmentsEmployeesChildTable_Photo = new Janus.Windows.GridEX.GridEXColumn("Photo");
             Janus.Windows.GridEX.GridEXTable departmentsWithEmployeesTable = new Janus.Windows.GridEX.GridEXTable();
             Janus.Windows.GridEX.GridEXColumn departmentsWithEmployeesTable_DepartmentID = new Janus.Windows.GridEX.GridEXColumn("DepartmentID");
             Janus.Windows.GridEX.GridEXColumn departmentsWithEmployeesTable_Name = new Janus.Windows.GridEX.GridEXColumn("Name");
@@ -252,7 +257,6 @@ namespace Organizer
             Janus.Windows.GridEX.GridEXColumn briefEmployeesTable_Mobile = new Janus.Windows.GridEX.GridEXColumn("Mobile");
             Janus.Windows.GridEX.GridEXColumn briefEmployeesTable_Email = new Janus.Windows.GridEX.GridEXColumn("Email");
             Janus.Windows.GridEX.GridEXColumn briefEmployeesTable_HasCalendar = new Janus.Windows.GridEX.GridEXColumn("HasCalendar");
-            Janus.Windows.GridEX.GridEXColumn briefEmployeesTable_Photo = new Janus.Windows.GridEX.GridEXColumn("Photo");
             Janus.Windows.GridEX.GridEXTable detailedEmployeesTable = new Janus.Windows.GridEX.GridEXTable();
             Janus.Windows.GridEX.GridEXColumn detailedEmployeesTable_EmployeeID = new Janus.Windows.GridEX.GridEXColumn("EmployeeID");
             Janus.Windows.GridEX.GridEXColumn detailedEmployeesTable_DepartmentID = new Janus.Windows.GridEX.GridEXColumn("DepartmentID");
@@ -283,7 +287,6 @@ namespace Organizer
             Janus.Windows.GridEX.GridEXColumn employeesByDepartmentTable_Mobile = new Janus.Windows.GridEX.GridEXColumn("Mobile");
             Janus.Windows.GridEX.GridEXColumn employeesByDepartmentTable_Email = new Janus.Windows.GridEX.GridEXColumn("Email");
             Janus.Windows.GridEX.GridEXColumn employeesByDepartmentTable_HasCalendar = new Janus.Windows.GridEX.GridEXColumn("HasCalendar");
-            Janus.Windows.GridEX.GridEXColumn employeesByDepartmentTable_Photo = new Janus.Windows.GridEX.GridEXColumn("Photo");
             Janus.Windows.GridEX.GridEXLayout briefDepartmentsLayout = new Janus.Windows.GridEX.GridEXLayout();
             Janus.Windows.GridEX.GridEXLayout departmentsWithEmployeesLayout = new Janus.Windows.GridEX.GridEXLayout();
             Janus.Windows.GridEX.GridEXLayout briefEmployeesLayout = new Janus.Windows.GridEX.GridEXLayout();
@@ -2814,6 +2817,7 @@ namespace Organizer
             this.printContactCommand,
             this.sendEmailCommand});
             this.contactsCtxMenu.Key = "ContactsCtxMenu";
+            this.contactsCtxMenu.Ribbon = this.ribbon;
             // 
             // departmentEmployee2CtxMenu
             // 
@@ -2825,6 +2829,7 @@ namespace Organizer
             this.previewEmployeeCommand,
             this.printEmployeeCommand});
             this.departmentEmployee2CtxMenu.Key = "DepartmentEmployee2CtxMenu";
+            this.departmentEmployee2CtxMenu.Ribbon = this.ribbon;
             // 
             // calendarEvent2CtxMenu
             // 
@@ -2839,6 +2844,7 @@ namespace Organizer
             this.today2Command,
             this.goToDate2Command});
             this.calendarEvent2CtxMenu.Key = "CalendarEvent2CtxMenu";
+            this.calendarEvent2CtxMenu.Ribbon = this.ribbon;
             // 
             // note2CtxMenu
             // 
@@ -2848,6 +2854,7 @@ namespace Organizer
             this.previewNoteCommand,
             this.printNoteCommand});
             this.note2CtxMenu.Key = "Note2CtxMenu";
+            this.note2CtxMenu.Ribbon = this.ribbon;
             // 
             // departmentNote2CtxMenu
             // 
@@ -2856,6 +2863,58 @@ namespace Organizer
             this.editDepartmentNoteCommand,
             this.buttonCommand2});
             this.departmentNote2CtxMenu.Key = "DepartmentNote2CtxMenu";
+            this.departmentNote2CtxMenu.Ribbon = this.ribbon;
+            // 
+            // visualStyleManager
+            // 
+            janusColorScheme1.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme1.Name = "Office2010Blue";
+            janusColorScheme1.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Blue;
+            janusColorScheme1.OfficeCustomColor = System.Drawing.Color.Empty;
+            janusColorScheme1.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            janusColorScheme2.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme2.Name = "VS2010";
+            janusColorScheme2.OfficeCustomColor = System.Drawing.Color.Empty;
+            janusColorScheme2.VisualStyle = Janus.Windows.Common.VisualStyle.VS2010;
+            janusColorScheme3.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme3.Name = "Office2010Black";
+            janusColorScheme3.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Black;
+            janusColorScheme3.OfficeCustomColor = System.Drawing.Color.Empty;
+            janusColorScheme3.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            janusColorScheme4.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme4.Name = "Office2010Silver";
+            janusColorScheme4.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Silver;
+            janusColorScheme4.OfficeCustomColor = System.Drawing.Color.Empty;
+            janusColorScheme4.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            janusColorScheme5.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme5.Name = "Rose";
+            janusColorScheme5.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Custom;
+            janusColorScheme5.OfficeCustomColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            janusColorScheme5.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            janusColorScheme6.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme6.Name = "Nature";
+            janusColorScheme6.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Custom;
+            janusColorScheme6.OfficeCustomColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            janusColorScheme6.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            janusColorScheme7.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme7.Name = "White";
+            janusColorScheme7.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Custom;
+            janusColorScheme7.OfficeCustomColor = System.Drawing.Color.White;
+            janusColorScheme7.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            janusColorScheme8.HighlightTextColor = System.Drawing.SystemColors.HighlightText;
+            janusColorScheme8.Name = "SteelBlue";
+            janusColorScheme8.OfficeColorScheme = Janus.Windows.Common.OfficeColorScheme.Custom;
+            janusColorScheme8.OfficeCustomColor = System.Drawing.Color.SteelBlue;
+            janusColorScheme8.VisualStyle = Janus.Windows.Common.VisualStyle.Office2010;
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme1);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme2);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme3);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme4);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme5);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme6);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme7);
+            this.visualStyleManager.ColorSchemes.Add(janusColorScheme8);
+            this.visualStyleManager.DefaultColorScheme = "Office2010Blue";
             // 
             // backstageTabControl1
             // 
@@ -2883,8 +2942,7 @@ namespace Organizer
             contactsBriefTable_WorkPhone,
             contactsBriefTable_Mobile,
             contactsBriefTable_PersonalEmail,
-            contactsBriefTable_WorkEmail,
-            contactsBriefTable_Photo});
+            contactsBriefTable_WorkEmail});
             contactsBriefTable_ContactID.Caption = "Κωδικός";
             contactsBriefTable_ContactID.DataMember = "ContactID";
             contactsBriefTable_ContactID.Key = "ContactID";
@@ -2919,12 +2977,6 @@ namespace Organizer
             contactsBriefTable_WorkEmail.Key = "WorkEmail";
             contactsBriefTable_WorkEmail.Visible = false;
             contactsBriefTable_WorkEmail.Width = 160;
-            contactsBriefTable_Photo.Caption = "Φωτογραφία";
-            contactsBriefTable_Photo.ColumnType = Janus.Windows.GridEX.ColumnType.Image;
-            contactsBriefTable_Photo.DataMember = "Photo";
-            contactsBriefTable_Photo.Key = "Photo";
-            contactsBriefTable_Photo.Visible = false;
-            contactsBriefTable_Photo.Width = 60;
             contactsBriefTable.Caption = "Επαφές";
             contactsBriefTable.DataMember = "Contacts";
             contactsBriefTable.Key = "Contacts";
@@ -3130,8 +3182,7 @@ namespace Organizer
             contactsCategoriesTable_WorkPhone,
             contactsCategoriesTable_Mobile,
             contactsCategoriesTable_PersonalEmail,
-            contactsCategoriesTable_WorkEmail,
-            contactsCategoriesTable_Photo});
+            contactsCategoriesTable_WorkEmail});
             contactsCategoriesTable_ContactID.Caption = "Κωδικός";
             contactsCategoriesTable_ContactID.DataMember = "ContactID";
             contactsCategoriesTable_ContactID.Key = "ContactID";
@@ -3170,12 +3221,6 @@ namespace Organizer
             contactsCategoriesTable_WorkEmail.Key = "WorkEmail";
             contactsCategoriesTable_WorkEmail.Visible = false;
             contactsCategoriesTable_WorkEmail.Width = 160;
-            contactsCategoriesTable_Photo.Caption = "Φωτογραφία";
-            contactsCategoriesTable_Photo.ColumnType = Janus.Windows.GridEX.ColumnType.Image;
-            contactsCategoriesTable_Photo.DataMember = "Photo";
-            contactsCategoriesTable_Photo.Key = "Photo";
-            contactsCategoriesTable_Photo.Visible = false;
-            contactsCategoriesTable_Photo.Width = 60;
             contactsCategoriesTable.Groups.Add(new Janus.Windows.GridEX.GridEXGroup(contactsCategoriesTable_Category));
             contactsCategoriesTable.Caption = "Επαφές";
             contactsCategoriesTable.DataMember = "Contacts";
@@ -3307,8 +3352,7 @@ namespace Organizer
             departmentsEmployeesChildTable_WorkPhone,
             departmentsEmployeesChildTable_Mobile,
             departmentsEmployeesChildTable_Email,
-            departmentsEmployeesChildTable_HasCalendar,
-            departmentsEmployeesChildTable_Photo});
+            departmentsEmployeesChildTable_HasCalendar});
             departmentsEmployeesChildTable_EmployeeID.Caption = "Κωδικός";
             departmentsEmployeesChildTable_EmployeeID.DataMember = "EmployeeID";
             departmentsEmployeesChildTable_EmployeeID.Key = "EmployeeID";
@@ -3339,12 +3383,6 @@ namespace Organizer
             departmentsEmployeesChildTable_HasCalendar.DataMember = "HasCalendar";
             departmentsEmployeesChildTable_HasCalendar.Key = "HasCalendar";
             departmentsEmployeesChildTable_HasCalendar.Width = 70;
-            departmentsEmployeesChildTable_Photo.Caption = "Φωτογραφία";
-            departmentsEmployeesChildTable_Photo.ColumnType = Janus.Windows.GridEX.ColumnType.Image;
-            departmentsEmployeesChildTable_Photo.DataMember = "Photo";
-            departmentsEmployeesChildTable_Photo.Key = "Photo";
-            departmentsEmployeesChildTable_Photo.Visible = false;
-            departmentsEmployeesChildTable_Photo.Width = 60;
             departmentsEmployeesChildTable.Caption = "Εργαζόμενοι";
             departmentsEmployeesChildTable.DataMember = "DepartmentsEmployees";
             departmentsEmployeesChildTable.Key = "Employees";
@@ -3388,8 +3426,7 @@ namespace Organizer
             briefEmployeesTable_WorkPhone,
             briefEmployeesTable_Mobile,
             briefEmployeesTable_Email,
-            briefEmployeesTable_HasCalendar,
-            briefEmployeesTable_Photo});
+            briefEmployeesTable_HasCalendar});
             briefEmployeesTable_EmployeeID.Caption = "Κωδικός";
             briefEmployeesTable_EmployeeID.DataMember = "EmployeeID";
             briefEmployeesTable_EmployeeID.Key = "EmployeeID";
@@ -3425,12 +3462,6 @@ namespace Organizer
             briefEmployeesTable_HasCalendar.DataMember = "HasCalendar";
             briefEmployeesTable_HasCalendar.Key = "HasCalendar";
             briefEmployeesTable_HasCalendar.Width = 70;
-            briefEmployeesTable_Photo.Caption = "Φωτογραφία";
-            briefEmployeesTable_Photo.ColumnType = Janus.Windows.GridEX.ColumnType.Image;
-            briefEmployeesTable_Photo.DataMember = "Photo";
-            briefEmployeesTable_Photo.Key = "Photo";
-            briefEmployeesTable_Photo.Visible = false;
-            briefEmployeesTable_Photo.Width = 60;
             briefEmployeesTable.Caption = "Εργαζόμενοι";
             briefEmployeesTable.DataMember = "Employees";
             briefEmployeesTable.Key = "Employees";
@@ -3557,8 +3588,7 @@ namespace Organizer
             employeesByDepartmentTable_WorkPhone,
             employeesByDepartmentTable_Mobile,
             employeesByDepartmentTable_Email,
-            employeesByDepartmentTable_HasCalendar,
-            employeesByDepartmentTable_Photo});
+            employeesByDepartmentTable_HasCalendar});
             employeesByDepartmentTable_EmployeeID.Caption = "Κωδικός";
             employeesByDepartmentTable_EmployeeID.DataMember = "EmployeeID";
             employeesByDepartmentTable_EmployeeID.Key = "EmployeeID";
@@ -3594,12 +3624,6 @@ namespace Organizer
             employeesByDepartmentTable_HasCalendar.DataMember = "HasCalendar";
             employeesByDepartmentTable_HasCalendar.Key = "HasCalendar";
             employeesByDepartmentTable_HasCalendar.Width = 70;
-            employeesByDepartmentTable_Photo.Caption = "Φωτογραφία";
-            employeesByDepartmentTable_Photo.ColumnType = Janus.Windows.GridEX.ColumnType.Image;
-            employeesByDepartmentTable_Photo.DataMember = "Photo";
-            employeesByDepartmentTable_Photo.Key = "Photo";
-            employeesByDepartmentTable_Photo.Visible = false;
-            employeesByDepartmentTable_Photo.Width = 60;
             employeesByDepartmentTable.Groups.Add(new Janus.Windows.GridEX.GridEXGroup(employeesByDepartmentTable_DepartmentID));
             employeesByDepartmentTable.Caption = "Εργαζόμενοι";
             employeesByDepartmentTable.DataMember = "Employees";

@@ -26,6 +26,9 @@ namespace Organizer
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // Mono's text measuring crashes when the splash's thread and this one start it at the
+            // same time, so it is started here first.
+            TextRenderer.MeasureText(Global.AssemblyTitle, Control.DefaultFont);
             Global.ShowSplash();
 
             MainForm mainForm;

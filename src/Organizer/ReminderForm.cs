@@ -106,7 +106,7 @@ namespace Organizer
             {
                 item = new ListViewItem(app.Text);
                 item.Name = key;
-                item.SubItems.Add(app.StartTime.ToString("f"));
+                item.SubItems.Add(app.StartTime.ToString("g"));
                 OrganizerDataSet.EmployeesRow ownerRow = DataSystem.DataSet.Employees.FindByEmployeeID(Convert.ToInt32(app.Owner));
                 item.SubItems.Add(ownerRow != null ? ownerRow.FullName : "");
                 this.remindersListView.Items.Add(item);
