@@ -77,7 +77,7 @@ namespace Organizer
 
                 string folder = folderTxtBox.Text.Trim().TrimEnd('\\', '/') + @"\";
                 string databaseFile = folder + Properties.Resources.DatabaseFileName;
-                if (!Directory.Exists(folder))
+                if (folderTxtBox.Text.Trim() == "" || !Directory.Exists(folder))
                 {
                     MessageBox.Show(Properties.Resources.FolderNotExistsMessage, Global.AssemblyTitle);
                     return;

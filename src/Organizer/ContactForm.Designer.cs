@@ -178,11 +178,6 @@ namespace Organizer
             this.organizerDataSet.DataSetName = "OrganizerDataSet";
             this.organizerDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // contactFilesBindingSource
-            // 
-            this.contactFilesBindingSource.DataMember = "ContactsContactFiles";
-            this.contactFilesBindingSource.DataSource = this.contactsBindingSource;
-            // 
             // tabControl
             // 
             this.tabControl.Controls.Add(this.tabGeneralPage);

@@ -41,6 +41,10 @@ namespace Organizer
                 // files follow the current contact through the ContactsContactFiles relation.
                 this.contactsBindingSource.DataSource = DataSystem.DataSet;
                 this.contactsBindingSource.DataMember = "Contacts";
+                // Bound here, after the parent: Mono fails when a related binding source sees its
+                // parent change data source.
+                this.contactFilesBindingSource.DataSource = this.contactsBindingSource;
+                this.contactFilesBindingSource.DataMember = "ContactsContactFiles";
 
                 if (contactID != null)
                 {
@@ -561,7 +565,9 @@ namespace Organizer
                     MessageBox.Show(Resources.DeleteConfirmation, Global.AssemblyTitle,
                         MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                this.contactFilesBindingSource.RemoveCurrent();
+                // The row is deleted itself: Mono's RemoveCurrent on a related binding source
+                // removes the parent's current row instead.
+                ((DataRowView)this.contactFilesBindingSource.Current).Row.Delete();
             }
         }
         #endregion // Files

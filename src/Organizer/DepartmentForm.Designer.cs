@@ -106,16 +106,6 @@ namespace Organizer
             this.organizerDataSet.DataSetName = "OrganizerDataSet";
             this.organizerDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // employeesBindingSource
-            // 
-            this.employeesBindingSource.DataMember = "DepartmentsEmployees";
-            this.employeesBindingSource.DataSource = this.departmentsBindingSource;
-            // 
-            // concernsBindingSource
-            // 
-            this.concernsBindingSource.DataMember = "DepartmentsConcerns";
-            this.concernsBindingSource.DataSource = this.departmentsBindingSource;
-            // 
             // nameLabel
             // 
             nameLabel.Location = new System.Drawing.Point(8, 38);

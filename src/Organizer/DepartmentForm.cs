@@ -24,6 +24,12 @@ namespace Organizer
                 // employees and notes follow the current department through their relations.
                 this.departmentsBindingSource.DataSource = DataSystem.DataSet;
                 this.departmentsBindingSource.DataMember = "Departments";
+                // Bound here, after the parent: Mono fails when a related binding source sees its
+                // parent change data source.
+                this.employeesBindingSource.DataSource = this.departmentsBindingSource;
+                this.employeesBindingSource.DataMember = "DepartmentsEmployees";
+                this.concernsBindingSource.DataSource = this.departmentsBindingSource;
+                this.concernsBindingSource.DataMember = "DepartmentsConcerns";
 
                 if (departmentID != null)
                 {
@@ -143,7 +149,9 @@ namespace Organizer
                         MessageBox.Show(Resources.RemoveNoteFromDepartmentConfirmationMessage, Global.AssemblyTitle,
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    this.concernsBindingSource.RemoveCurrent();
+                    // The row is deleted itself: Mono's RemoveCurrent on a related binding
+                    // source removes the parent's current row instead.
+                    ((DataRowView)this.concernsBindingSource.Current).Row.Delete();
                 }
             }
             catch (Exception exc)

@@ -994,7 +994,7 @@ namespace Organizer
             // 
             // hasCalendarCheckBox
             // 
-            this.hasCalendarCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.employeesBindingSource, "HasCalendar", true));
+            this.hasCalendarCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.employeesBindingSource, "HasCalendar", true));
             this.hasCalendarCheckBox.Location = new System.Drawing.Point(757, 155);
             this.hasCalendarCheckBox.Margin = new System.Windows.Forms.Padding(4);
             this.hasCalendarCheckBox.Name = "hasCalendarCheckBox";
@@ -1098,7 +1098,6 @@ namespace Organizer
             this.photoPictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.photoPictureBox.DataBindings.Add(new System.Windows.Forms.Binding("Image", this.employeesBindingSource, "Photo", true));
             this.photoPictureBox.Location = new System.Drawing.Point(8, 23);
             this.photoPictureBox.Margin = new System.Windows.Forms.Padding(4);
             this.photoPictureBox.Name = "photoPictureBox";

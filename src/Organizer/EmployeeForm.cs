@@ -37,6 +37,9 @@ namespace Organizer
             InitializeComponent();
             try
             {
+                // Mono's binding can neither show an empty photo nor write a chosen one back, so the
+                // photo follows the current row here and the photo buttons write it.
+                this.employeesBindingSource.CurrentChanged += delegate { this.ShowPhoto(); };
                 // This rebinds to the shared DataSystem.DataSet in place of the designer's
                 // organizerDataSet, so DataSystem.Update writes the rows this form edits.
                 this.employeesBindingSource.DataSource = DataSystem.DataSet;
@@ -77,6 +80,7 @@ namespace Organizer
                 // This reads the current row, so it must follow the Position change or AddNew
                 // above.
                 this.SetFormText();
+                this.ShowPhoto();
                 // This restores the size and state that FormClosing stores.
                 this.Size = Settings.Default.EmployeeFormSize;
                 this.WindowState = Settings.Default.EmployeeFormWindowState;
@@ -183,11 +187,9 @@ namespace Organizer
         {
             try
             {
-                // Validate pushes the focused control's text into its binding, and EndEdit commits
-                // the row. This order lets CheckInputData and the date stamps below read what the
-                // user typed.
-                this.Validate();
-                this.employeesBindingSource.EndEdit();
+                // This comes first so CheckInputData and the date stamps below read what the user
+                // typed.
+                this.EndEmployeeEdit();
 
                 // Check Input Data
                 if (!this.CheckInputData())
@@ -230,9 +232,7 @@ namespace Organizer
         {
             try
             {
-                this.Validate();
-                this.employeesBindingSource.EndEdit();
-                
+                this.EndEmployeeEdit();
 
                 // Check Input Data
                 if (!this.CheckInputData())
@@ -278,6 +278,8 @@ namespace Organizer
                     // Remove changes the row in the data set only. DataSystem.Update writes the
                     // deletion before the form closes.
                     DataSystem.Update();
+                    // OK makes the caller rebuild the department tabs without this employee.
+                    this.DialogResult = DialogResult.OK;
                     this.Close();
                 }
             }
@@ -307,7 +309,7 @@ namespace Organizer
                                                     DataRowView).Row as OrganizerDataSet.EmployeesRow;
                 // An empty Email shows a message instead of starting the default mail handler.
                 if (employeeRow.Email != "")
-                    Process.Start("mailto: " + employeeRow.Email);
+                    Process.Start("mailto:" + employeeRow.Email);
                 else
                     MessageBox.Show(global::Organizer.Properties.Resources.EmployeeHasNoEmailText, Global.AssemblyTitle);
                 
@@ -441,6 +443,19 @@ namespace Organizer
         }
 
         /// <summary>
+        /// Commits what the user typed into the current row. Validate pushes the focused control's
+        /// text into its binding; Mono does not implement it, so those bindings are written here.
+        /// </summary>
+        private void EndEmployeeEdit()
+        {
+            this.Validate();
+            if (this.ActiveControl != null)
+                foreach (Binding binding in this.ActiveControl.DataBindings)
+                    binding.WriteValue();
+            this.employeesBindingSource.EndEdit();
+        }
+
+        /// <summary>
         /// Escapes single quotes of a value used in a row filter.
         /// </summary>
         private static string EscapeFilterValue(string value)
@@ -550,7 +565,25 @@ namespace Organizer
 
                 // Sets image
                 this.photoPictureBox.Image = Image.FromStream(imgMemStrm);
+                this.CurrentEmployee.Photo = imgMemStrm.ToArray();
             }
+        }
+
+        /// <summary>
+        /// Shows the photo of the current employee.
+        /// </summary>
+        private void ShowPhoto()
+        {
+            if (this.employeesBindingSource.Current != null)
+                this.photoPictureBox.Image = this.CurrentEmployee.IsPhotoNull() ? null : Image.FromStream(new MemoryStream(this.CurrentEmployee.Photo));
+        }
+
+        /// <summary>
+        /// The employee row the form shows.
+        /// </summary>
+        private OrganizerDataSet.EmployeesRow CurrentEmployee
+        {
+            get { return (this.employeesBindingSource.Current as DataRowView).Row as OrganizerDataSet.EmployeesRow; }
         }
 
         /// <summary>
@@ -571,11 +604,7 @@ namespace Organizer
                 // This runs before EmployeePageSettings is read below.
                 MainForm.InitPageSettings();
 
-                // Validate cells
-                this.Validate();
-
-                // End employee row edition
-                this.employeesBindingSource.EndEdit();
+                this.EndEmployeeEdit();
 
                 OrganizerDataSet.EmployeesRow employeeRow = DataSystem.DataSet.Employees
                                         [this.employeesBindingSource.Position];
@@ -737,6 +766,7 @@ namespace Organizer
         private void clearPhotoBtn_Click(object sender, EventArgs e)
         {
             this.photoPictureBox.Image = null;
+            this.CurrentEmployee.Photo = null;
         }
 
 

@@ -244,6 +244,7 @@ namespace Organizer
 			{
 				if (document.PrinterSettings.IsValid)
 				{
+					document.PrintController = new BitmapPrintController();
 					document.Print();
 					return true;
 				}
@@ -271,7 +272,7 @@ namespace Organizer
 				// Page settings are set up before the printer check reads DefaultPageSettings.
 				MainForm.InitPageSettings();
 				if (gridEXPrintDocument.DefaultPageSettings.PrinterSettings.IsValid)
-					gridEXPrintDocument.Print();
+					PrintDocument((PrintDocument)gridEXPrintDocument);
 				else
 					MessageBox.Show(Properties.Resources.InvalidPrinterError, AssemblyTitle);
 			}
@@ -847,7 +848,7 @@ namespace Organizer
 				case RecurrenceType.Weekly:
 					// The "every N weeks" prefix is used only for intervals above one.
 					if (pattern.Interval > 1)
-						tempText = tempText + pattern.Interval.ToString() + " weeks on ";
+						tempText = tempText + pattern.Interval.ToString() + " εβδομάδες, ";
 					tempText = tempText + GetDayOfWeekText(pattern.DayOfWeek);
 					break;
 				case RecurrenceType.Monthly:

@@ -653,13 +653,13 @@ namespace Organizer
                         NewNote();
                         break;
                     case "PreviewNote":
-                        // The row's NoteID value is cast directly to int and then looked up in the
-                        // notes binding source, so the cell must hold an int.
-                        NoteForm pnn = new NoteForm(notesBindingSource.Find("NoteID", (int)(notesGrid.GetRow().Cells["NoteID"].Value)));
+                        // The row's NoteID value is cast directly to int, so the cell must hold an
+                        // int.
+                        NoteForm pnn = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
                         pnn.PreviewNote();
                         break;
                     case "PrintNote":
-                        NoteForm ppn = new NoteForm(notesBindingSource.Find("NoteID", (int)(notesGrid.GetRow().Cells["NoteID"].Value)));
+                        NoteForm ppn = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
                         ppn.PrintNote();
                         break;
                     #endregion

@@ -444,12 +444,12 @@ namespace Organizer
                         break;
 
                     case "PreviewNote":
-                        NoteForm previewNoteForm = new NoteForm(notesBindingSource.Find("NoteID", (int)notesGrid.GetRow().Cells["NoteID"].Value));
+                        NoteForm previewNoteForm = new NoteForm((int)notesGrid.GetRow().Cells["NoteID"].Value);
                         previewNoteForm.PreviewNote();
                         break;
                     
                     case "PrintNote":
-                        NoteForm printNoteForm = new NoteForm(notesBindingSource.Find("NoteID", (int)notesGrid.GetRow().Cells["NoteID"].Value));
+                        NoteForm printNoteForm = new NoteForm((int)notesGrid.GetRow().Cells["NoteID"].Value);
                         printNoteForm.PrintNote();
                         break;
                     #endregion // Notes

@@ -330,6 +330,8 @@ namespace Organizer
                 // Deleted rows exist only in the local data set until this call writes them to the
                 // store.
                 DataSystem.Update();
+                if (sender == departmentsEmployeesGrid)
+                    SetDepartmentsTabs();
             }
             catch (CaughtedException ex)
             {

@@ -139,7 +139,7 @@ namespace Organizer
 
                         PrepareCalendarReport();
 
-                        schedulePrintDocument.Print();
+                        Global.PrintDocument(schedulePrintDocument);
                     }
                 }
                 else

@@ -3872,7 +3872,8 @@ namespace Organizer
             this.schedule.Name = "schedule";
             this.schedule.OwnerMember = "EmployeeID";
             this.schedule.RecurrencePatternMember = "RecurrencePattern";
-            this.schedule.ReminderMember = "ReminderInterval";
+            this.schedule.ReminderMember = "HasReminder";
+            this.schedule.ReminderIntervalMember = "ReminderInterval";
             this.schedule.Size = new System.Drawing.Size(700, 476);
             this.schedule.StartTimeMember = "StartDate";
             this.schedule.TabIndex = 1;

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -44,7 +45,27 @@ namespace Organizer
                 return;
             }
 
+            Application.AddMessageFilter(new HelpKeyFilter());
             Application.Run(mainForm);
+        }
+
+        /// <summary>
+        /// Mono turns no F1 into a help request: the key asks the focused control's form for help,
+        /// as Windows does.
+        /// </summary>
+        private sealed class HelpKeyFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control control = Control.FromChildHandle(m.HWnd);
+                if (m.Msg != 0x100 || m.WParam.ToInt32() != (int)Keys.F1 || control == null || control.FindForm() == null)
+                {
+                    return false;
+                }
+                typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(control.FindForm(), new object[] { new HelpEventArgs(Control.MousePosition) });
+                return true;
+            }
         }
     }
 }

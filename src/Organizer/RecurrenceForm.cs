@@ -166,9 +166,8 @@ namespace Organizer
     private void weeklyRadBtn_CheckedChanged(object sender, System.EventArgs e)
     {
       weeklyPatternGrpBox.Visible = weeklyRadBtn.Checked;
-      // This resets the pattern from the chosen start date. When an existing pattern is being
-      // edited, it is the event's own pattern object.
-      this.recurrencePattern.SetDefaultValuesForDate(recurrenceStartDtPick.Value);
+      // Only a new pattern is reset from the chosen start date; an existing one is the event's own.
+      if(calendarEvent.RecurrencePattern == null) this.recurrencePattern.SetDefaultValuesForDate(recurrenceStartDtPick.Value);
       weeklyIntervalTxtBox.Text = recurrencePattern.Interval.ToString();      
       SelectDaysOfWeek();
     }
@@ -176,7 +175,7 @@ namespace Organizer
     private void monthlyRadBtn_CheckedChanged(object sender, System.EventArgs e)
     {
       monthlyPatternGrpBox.Visible = monthlyRadBtn.Checked;
-      this.recurrencePattern.SetDefaultValuesForDate(recurrenceStartDtPick.Value);
+      if(calendarEvent.RecurrencePattern == null) this.recurrencePattern.SetDefaultValuesForDate(recurrenceStartDtPick.Value);
       dayOfMonthTxtBox.Text = recurrencePattern.DayOfMonth.ToString();
       SelectComboValue(monthlyDayWeekCmbBox, recurrencePattern.DayOfWeek);
       monthlyOccurrenceCmbBox.SelectedValue = recurrencePattern.OccurrenceInMonth;
@@ -187,7 +186,7 @@ namespace Organizer
     private void yearlyRadBtn_CheckedChanged(object sender, System.EventArgs e)
     {
       yearlyPatternGrpBox.Visible = yearlyRadBtn.Checked;
-      this.recurrencePattern.SetDefaultValuesForDate(recurrenceStartDtPick.Value);
+      if(calendarEvent.RecurrencePattern == null) this.recurrencePattern.SetDefaultValuesForDate(recurrenceStartDtPick.Value);
       yearlyDayOfMonthTxtBox.Text = recurrencePattern.DayOfMonth.ToString();
       SelectComboValue(yearlyDayOfWeekCmbBox, recurrencePattern.DayOfWeek);
       SelectComboValue(monthOfYearCmbBox, recurrencePattern.MonthOfYear);
@@ -233,14 +232,10 @@ namespace Organizer
       }
       catch(CaughtedException ce)
       {
-        recurrencePattern = null;
-        SetRecurrencePatternValues();
         MessageBox.Show(ce.Message,Global.AssemblyTitle, MessageBoxButtons.OK);
       }
       catch(Exception ex)
       {
-        recurrencePattern = null;
-        SetRecurrencePatternValues();
         MessageBox.Show(Organizer.Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
         ExceptionHandler.RecordException(this.Name,"SaveAndClose",ex);
       }
@@ -485,8 +480,7 @@ namespace Organizer
         occurrencesTxtBox.Text = recurrencePattern.Occurrences.ToString();
 
         // The pattern-type radio buttons share one group, so checking one here also unchecks the
-        // previous one. That runs both CheckedChanged handlers, and three of those handlers call
-        // SetDefaultValuesForDate on the pattern before the fields below are filled.
+        // previous one. That runs both CheckedChanged handlers, which leave an existing pattern as it is.
         switch(recurrencePattern.RecurrenceType)
         {
           case RecurrenceType.Daily:

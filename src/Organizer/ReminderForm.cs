@@ -121,6 +121,7 @@ namespace Organizer
         public void ClearReminders()
         {
             this.remindersListView.Items.Clear();
+            this.schedule.Refetch();
         }
 
         #endregion Public Methods

@@ -22,6 +22,18 @@ namespace Organizer.Properties
             TypeDescriptor.AddAttributes(typeof(PageSettings), new TypeConverterAttribute(typeof(PageSettingsConverter)));
             TypeDescriptor.AddAttributes(typeof(Font), new TypeConverterAttribute(typeof(FontSettingConverter)));
         }
+
+        /// <summary>
+        /// Mono stores a setting never read in this run as empty, so each is read before a save.
+        /// </summary>
+        public Settings()
+        {
+            SettingsSaving += delegate
+            {
+                foreach (System.Configuration.SettingsProperty property in Properties)
+                    this[property.Name] = this[property.Name];
+            };
+        }
     }
 
     /// <summary>

@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Janus.Windows.Schedule;
+using Janus.Windows.UI.Tab;
+using Organizer.Properties;
+using Xunit;
+
+namespace Organizer.Tests
+{
+    /// <summary>
+    /// Departments and employees saved and deleted through DepartmentForm and EmployeeForm, and the
+    /// department tabs of the calendar that follow them.
+    /// </summary>
+    public class DepartmentsTests
+    {
+        static object Call(object target, string method)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
+        }
+
+        static Control Field(object target, string name)
+        {
+            return (Control)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>Gives a bound control a value and leaves it, as a user does.</summary>
+        static void Enter(Control control, object value)
+        {
+            Binding binding = control.DataBindings[0];
+            control.GetType().GetProperty(binding.PropertyName).SetValue(control, value);
+            binding.WriteValue();
+        }
+
+        /// <summary>Saves a new department from DepartmentForm; returns how the form closed.</summary>
+        static DialogResult SaveNewDepartment(string name)
+        {
+            DepartmentForm form = new DepartmentForm(null);
+            form.Show();
+            Enter(Field(form, "nameTextBox"), name);
+            Call(form, "SaveAndClose");
+            if (!form.IsDisposed)
+                form.Close();
+            return form.DialogResult;
+        }
+
+        static int DepartmentID(string name)
+        {
+            return DataSystem.DataSet.Departments.Single(d => d.Name == name).DepartmentID;
+        }
+
+        [Fact]
+        public void NewDepartmentIsSavedAndFound()
+        {
+            using (new TestDatabase())
+            {
+                Assert.Equal(DialogResult.OK, SaveNewDepartment("Λογιστήριο"));
+                Assert.True(DataSystem.Departments.CheckDepartmentExistence("Λογιστήριο"));
+            }
+        }
+
+        [Fact]
+        public void DuplicateDepartmentNameIsRefused()
+        {
+            using (new TestDatabase())
+            {
+                SaveNewDepartment("Λογιστήριο");
+                DialogResult result = DialogResult.None;
+                List<string> shown = Dialogs.Answer(() => result = SaveNewDepartment("Λογιστήριο"));
+
+                Assert.NotEqual(DialogResult.OK, result);
+                Assert.Contains(Resources.DepartmentExistsMessage, shown);
+                Assert.Single(DataSystem.DataSet.Departments);
+            }
+        }
+
+        [Fact]
+        public void EmployeeWithCalendarBecomesOwnerUnderItsDepartmentTab()
+        {
+            using (new TestDatabase())
+            {
+                SaveNewDepartment("Λογιστήριο");
+                SaveNewDepartment("Πωλήσεις");
+                int sales = DepartmentID("Πωλήσεις");
+                using (EmployeeForm form = new EmployeeForm(null))
+                {
+                    form.Show();
+                    Enter(Field(form, "lastNameComboBox"), "Παπαδόπουλος");
+                    Enter(Field(form, "firstNameComboBox"), "Νίκος");
+                    Enter(Field(form, "departmentIDComboBox"), sales);
+                    Enter(Field(form, "hasCalendarCheckBox"), true);
+                    Call(form, "SaveAndClose");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                string employee = DataSystem.DataSet.Employees.Single().EmployeeID.ToString();
+
+                using (MainForm main = new MainForm())
+                {
+                    Call(main, "SetDepartmentsTabs");
+                    // Only the department with an employee who has a calendar gets a tab.
+                    Assert.Equal(new[] { sales.ToString() }, ((UITab)Field(main, "departmentsTab")).TabPages.Select(p => p.Key));
+                    Assert.True(((Schedule)Field(main, "schedule")).Owners[employee].Visible);
+                }
+            }
+        }
+
+        [Fact]
+        public void DeletingDepartmentRemovesItsEmployeesAfterConfirmation()
+        {
+            using (new TestDatabase())
+            {
+                SaveNewDepartment("Λογιστήριο");
+                OrganizerDataSet.EmployeesRow employee = DataSystem.DataSet.Employees.NewEmployeesRow();
+                employee.DepartmentID = DepartmentID("Λογιστήριο");
+                employee.LastName = "Παπαδόπουλος";
+                DataSystem.DataSet.Employees.AddEmployeesRow(employee);
+                DataSystem.Update();
+
+                using (DepartmentForm form = new DepartmentForm(employee.DepartmentID))
+                {
+                    form.Show();
+                    Dialogs.Answer(() => Call(form, "Delete"), "No");
+                    Assert.Single(DataSystem.DataSet.Employees);
+
+                    List<string> shown = Dialogs.Answer(() => Call(form, "Delete"), "Yes");
+                    Assert.Equal(new[] { Resources.DeleteDepartmentConfirmation }, shown);
+                }
+                DataSystem.GetAllData();
+                Assert.Empty(DataSystem.DataSet.Departments);
+                Assert.Empty(DataSystem.DataSet.Employees);
+            }
+        }
+    }
+}

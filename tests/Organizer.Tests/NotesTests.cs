@@ -1,0 +1,146 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Organizer.Tests
+{
+    /// <summary>
+    /// Notes and the departments they concern: NoteForm's save, the department notes beside the
+    /// calendar (delete with DeleteNoteForm, drop of a note onto the calendar).
+    /// </summary>
+    public class NotesTests
+    {
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>Two departments, each with an employee who has a calendar; returns their IDs.</summary>
+        static int[] AddDepartments()
+        {
+            foreach (string name in new[] { "Λογιστήριο", "Πωλήσεις" })
+            {
+                OrganizerDataSet.DepartmentsRow department = DataSystem.DataSet.Departments.NewDepartmentsRow();
+                department.Name = name;
+                DataSystem.DataSet.Departments.AddDepartmentsRow(department);
+                DataSystem.Update();
+                OrganizerDataSet.EmployeesRow employee = DataSystem.DataSet.Employees.NewEmployeesRow();
+                employee.DepartmentID = department.DepartmentID;
+                employee.LastName = name;
+                employee.HasCalendar = true;
+                DataSystem.DataSet.Employees.AddEmployeesRow(employee);
+                DataSystem.Update();
+            }
+            return DataSystem.DataSet.Departments.Select(d => d.DepartmentID).ToArray();
+        }
+
+        /// <summary>A new note saved from NoteForm with the given departments ticked; returns its ID.</summary>
+        static int SaveNewNote(string text, params int[] departments)
+        {
+            using (NoteForm form = new NoteForm(null))
+            {
+                form.Show();
+                Field<TextBox>(form, "noteTextBox").Text = text;
+                foreach (int id in departments)
+                    Field<TreeView>(form, "departmentsTreeView").Nodes[id.ToString()].Checked = true;
+                Call(form, "SaveAndClose");
+            }
+            foreach (DataRow r in DataSystem.DataSet.Notes.Rows) System.Console.WriteLine("DBG " + r.RowState + " " + (r.RowState == DataRowState.Deleted ? "" : r["NoteID"] + "|" + r["Note"] + "|" + r["Importance"]));
+            System.Console.WriteLine("DBG concerns " + DataSystem.DataSet.Concerns.Rows.Count);
+            return DataSystem.DataSet.Notes.Single(n => n.Note == text).NoteID;
+        }
+
+        /// <summary>Deletes the current department note from the grid, answering DeleteNoteForm.</summary>
+        static void DeleteDepartmentNote(MainForm form, bool completeDelete)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (DeleteNoteForm dialog in Application.OpenForms.OfType<DeleteNoteForm>().ToList())
+                {
+                    Field<RadioButton>(dialog, completeDelete ? "completeDeleteRad" : "departmentOnlyRad").Checked = true;
+                    Field<Button>(dialog, "okBtn").PerformClick();
+                }
+            };
+            timer.Start();
+            Field<Janus.Windows.GridEX.GridEX>(form, "departmentNotesGrid").Delete();
+            timer.Dispose();
+        }
+
+        static MainForm ShowCalendar(int departmentID)
+        {
+            MainForm form = new MainForm();
+            Call(form, "SetDepartmentsTabs");
+            Janus.Windows.UI.Tab.UITab tabs = Field<Janus.Windows.UI.Tab.UITab>(form, "departmentsTab");
+            tabs.SelectedTab = tabs.TabPages[departmentID.ToString()];
+            Call(form, "SetDepartmentNotes", departmentID);
+            return form;
+        }
+
+        [Fact]
+        public void NewNoteWithTwoDepartmentsSavesItsConcernsAndReloadsThem()
+        {
+            using (new TestDatabase())
+            {
+                int[] departments = AddDepartments();
+                int noteID = SaveNewNote("Συνάντηση", departments);
+
+                DataSystem.GetAllData();
+                Assert.Equal("Συνάντηση", DataSystem.DataSet.Notes.FindByNoteID(noteID).Note);
+                Assert.Equal(departments, DataSystem.DataSet.Concerns.Where(c => c.NoteID == noteID).Select(c => c.DepartmentID).OrderBy(d => d));
+                using (NoteForm form = new NoteForm(noteID))
+                    Assert.All(Field<TreeView>(form, "departmentsTreeView").Nodes.Cast<TreeNode>(), node => Assert.True(node.Checked));
+            }
+        }
+
+        [Fact]
+        public void DepartmentNoteDeletesFromOneDepartmentThenCompletely()
+        {
+            using (new TestDatabase())
+            {
+                int[] departments = AddDepartments();
+                int noteID = SaveNewNote("Απογραφή", departments);
+
+                using (MainForm form = ShowCalendar(departments[0]))
+                    DeleteDepartmentNote(form, false);
+                DataSystem.GetAllData();
+                Assert.NotNull(DataSystem.DataSet.Notes.FindByNoteID(noteID));
+                Assert.Equal(new[] { departments[1] }, DataSystem.DataSet.Concerns.Select(c => c.DepartmentID));
+
+                using (MainForm form = ShowCalendar(departments[1]))
+                    DeleteDepartmentNote(form, true);
+                DataSystem.GetAllData();
+                Assert.Empty(DataSystem.DataSet.Notes);
+                Assert.Empty(DataSystem.DataSet.Concerns);
+            }
+        }
+
+        [Fact]
+        public void DroppedNoteBecomesAnEventAndLeavesTheDepartment()
+        {
+            using (new TestDatabase())
+            {
+                int[] departments = AddDepartments();
+                int noteID = SaveNewNote("Τηλεφώνημα", departments);
+
+                using (MainForm form = ShowCalendar(departments[0]))
+                {
+                    DataObject data = new DataObject(new[] { "ImportantNotes", noteID.ToString(), "Τηλεφώνημα" });
+                    Call(form, "schedule_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+                }
+                DataSystem.GetAllData();
+                OrganizerDataSet.CalendarEventsRow calendarEvent = DataSystem.DataSet.CalendarEvents.Single();
+                Assert.Equal("Τηλεφώνημα", calendarEvent.Subject);
+                Assert.Equal(DataSystem.DataSet.Employees.Single(e => e.DepartmentID == departments[0]).EmployeeID, calendarEvent.EmployeeID);
+                Assert.Equal(new[] { departments[1] }, DataSystem.DataSet.Concerns.Select(c => c.DepartmentID));
+            }
+        }
+    }
+}

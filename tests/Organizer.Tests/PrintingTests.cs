@@ -1,0 +1,138 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace Organizer.Tests
+{
+    /// <summary>
+    /// The contact reports of MainForm (phone booklet, labels) as printed, and the export of the
+    /// contacts list to Excel.
+    /// </summary>
+    public class PrintingTests
+    {
+        static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        static void Call(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
+        }
+
+        /// <summary>Three contacts, two of them under the same initial.</summary>
+        static void AddContacts()
+        {
+            foreach (string[] name in new[] { new[] { "Αντωνίου", "Γιώργος", "Αθήνα" }, new[] { "Βασιλείου", "Νίκος", "Βόλος" }, new[] { "Αλεξίου", "Μαρία", "Πάτρα" } })
+            {
+                OrganizerDataSet.ContactsRow contact = DataSystem.DataSet.Contacts.NewContactsRow();
+                contact.LastName = name[0];
+                contact.FirstName = name[1];
+                contact.HomeCity = name[2];
+                DataSystem.DataSet.Contacts.AddContactsRow(contact);
+            }
+            DataSystem.Update();
+        }
+
+        /// <summary>
+        /// Prepares a report of MainForm with the given settings (MainForm reloads the stored
+        /// ones), prints its document to a preview and returns the texts of each printed page.
+        /// </summary>
+        static List<List<string>> PrintReport(string prepare, params string[] settings)
+        {
+            using (MainForm form = new MainForm())
+            {
+                bool flag;
+                for (int i = 0; i < settings.Length; i += 2)
+                    Properties.Settings.Default[settings[i]] = bool.TryParse(settings[i + 1], out flag) ? flag : (object)settings[i + 1];
+                Call(form, prepare);
+                object report = Field(form, "report");
+                PrintDocument document = (PrintDocument)report.GetType().GetProperty("Document").GetValue(report, null);
+                document.PrintController = new PreviewPrintController();
+                document.Print();
+                IEnumerable pages = (IEnumerable)Field(report, "pages");
+                return pages.Cast<IEnumerable>().Select(page => page.Cast<object>()
+                    .Select(item => (string)item.GetType().GetField("Text").GetValue(item)).ToList()).ToList();
+            }
+        }
+
+        [Fact]
+        public void PhonesBookletPrintsTheNamesGroupedByInitial()
+        {
+            using (new TestDatabase())
+            {
+                AddContacts();
+                List<List<string>> pages = PrintReport("PreparePhonesBookletReport", "PhonesBookletPageBreakOnNewLetter", "False");
+                Assert.Single(pages);
+                List<string> texts = pages[0].Where(t => t == "Α" || t == "Β" || t.Contains(" ")).ToList();
+                Assert.Equal(new[] { "Τηλεφωνικός Κατάλογος", "Α", "Αλεξίου Μαρία", "Αντωνίου Γιώργος", "Β", "Βασιλείου Νίκος" }, texts);
+
+                // with a page break on each new letter, the Β group starts the second page
+                pages = PrintReport("PreparePhonesBookletReport", "PhonesBookletPageBreakOnNewLetter", "True");
+                Assert.Equal(2, pages.Count);
+                Assert.Contains("Βασιλείου Νίκος", pages[1]);
+                Assert.DoesNotContain("Βασιλείου Νίκος", pages[0]);
+            }
+        }
+
+        [Fact]
+        public void CustomLabelTextPrintsEachContactsValues()
+        {
+            using (new TestDatabase())
+            {
+                AddContacts();
+                List<string> labels = PrintReport("PrepareContactsLabelsReport", "ContactsLabelsReportName", "Custom", "PrintLabelCustomData", "True",
+                    "LabelCustomData", "Προς [FirstName] [LastName], [HomeCity]").SelectMany(page => page).ToList();
+                Assert.Equal(new[] { "Προς Γιώργος Αντωνίου, Αθήνα", "Προς Νίκος Βασιλείου, Βόλος", "Προς Μαρία Αλεξίου, Πάτρα" }, labels);
+            }
+        }
+
+        [Fact]
+        public void ExportOfTheContactsListReadsBackWithItsRows()
+        {
+            using (TestDatabase database = new TestDatabase())
+            using (MainForm form = new MainForm())
+            {
+                AddContacts();
+                string file = database.Folder + "Επαφές.xls";
+                ((Janus.Windows.GridEX.GridEX)Field(form, "contactsGrid")).DataSource = Field(form, "contactsBindingSource");
+                // the save dialog is answered with the file's name
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }
+                };
+                timer.Start();
+                Call(form, "ExportToExcel");
+                timer.Dispose();
+
+                XmlDocument workbook = new XmlDocument();
+                workbook.Load(file);
+                XmlNamespaceManager names = new XmlNamespaceManager(workbook.NameTable);
+                names.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
+                List<string> rows = workbook.SelectNodes("//ss:Row", names).Cast<XmlNode>().Select(row => row.InnerText).ToList();
+                Assert.Equal(4, rows.Count);
+                Assert.Contains(rows, row => row.Contains("Αντωνίου") && row.Contains("Γιώργος"));
+                Assert.Contains(rows, row => row.Contains("Βασιλείου") && row.Contains("Νίκος"));
+                Assert.Contains(rows, row => row.Contains("Αλεξίου") && row.Contains("Μαρία"));
+            }
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+                foreach (Control control in new[] { child }.Concat(Controls(child)))
+                    yield return control;
+        }
+    }
+}
