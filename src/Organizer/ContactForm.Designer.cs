@@ -89,7 +89,6 @@ namespace Organizer
             this.tabFilesPage = new System.Windows.Forms.TabPage();
             this.addFileBtn = new System.Windows.Forms.Button();
             this.openFileBtn = new System.Windows.Forms.Button();
-            this.removeFileBtn = new System.Windows.Forms.Button();
             this.contactFilesGrid = new System.Windows.Forms.DataGridView();
             this.fileNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tabEventsPage = new System.Windows.Forms.TabPage();
@@ -662,7 +661,6 @@ namespace Organizer
             // 
             this.tabFilesPage.Controls.Add(this.addFileBtn);
             this.tabFilesPage.Controls.Add(this.openFileBtn);
-            this.tabFilesPage.Controls.Add(this.removeFileBtn);
             this.tabFilesPage.Controls.Add(this.contactFilesGrid);
             this.tabFilesPage.Location = new System.Drawing.Point(4, 25);
             this.tabFilesPage.Name = "tabFilesPage";
@@ -691,16 +689,6 @@ namespace Organizer
             this.openFileBtn.Text = "Άνοιγμα";
             this.openFileBtn.UseVisualStyleBackColor = true;
             this.openFileBtn.Click += new System.EventHandler(this.openFileBtn_Click);
-            // 
-            // removeFileBtn
-            // 
-            this.removeFileBtn.Location = new System.Drawing.Point(244, 8);
-            this.removeFileBtn.Name = "removeFileBtn";
-            this.removeFileBtn.Size = new System.Drawing.Size(110, 28);
-            this.removeFileBtn.TabIndex = 2;
-            this.removeFileBtn.Text = "Αφαίρεση";
-            this.removeFileBtn.UseVisualStyleBackColor = true;
-            this.removeFileBtn.Click += new System.EventHandler(this.removeFileBtn_Click);
             // 
             // contactFilesGrid
             // 
@@ -1114,7 +1102,6 @@ namespace Organizer
         private System.Windows.Forms.TabPage tabFilesPage;
         private System.Windows.Forms.Button addFileBtn;
         private System.Windows.Forms.Button openFileBtn;
-        private System.Windows.Forms.Button removeFileBtn;
         private System.Windows.Forms.DataGridView contactFilesGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn fileNameColumn;
         private System.Windows.Forms.TabPage tabEventsPage;

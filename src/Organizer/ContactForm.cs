@@ -556,20 +556,6 @@ namespace Organizer
             }
         }
 
-        /// <summary>
-        /// Removes the selected file from the contact after a confirmation; saved with the contact.
-        /// </summary>
-        private void removeFileBtn_Click(object sender, EventArgs e)
-        {
-            if (this.contactFilesBindingSource.Current != null &&
-                    MessageBox.Show(Resources.DeleteConfirmation, Global.AssemblyTitle,
-                        MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
-            {
-                // The row is deleted itself: Mono's RemoveCurrent on a related binding source
-                // removes the parent's current row instead.
-                ((DataRowView)this.contactFilesBindingSource.Current).Row.Delete();
-            }
-        }
         #endregion // Files
 
         #region Mail and Printing

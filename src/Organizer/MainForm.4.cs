@@ -245,16 +245,16 @@ public partial class MainForm : System.Windows.Forms.Form
                 // only inside this guard.
                 if (contactsGrid.GetRow() != null)
                 {
-                    // Preview, print and e-mail need exactly one selected contact that is a data
-                    // record in an open panel.
+                    // Preview and print need exactly one selected contact, e-mail at least one,
+                    // that is a data record in an open panel.
                     previewContactCmd.Enabled = contactsGrid.SelectedItems.Count == 1 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record ? InheritableBoolean.True : InheritableBoolean.False;
                     previewContactCommand.Enabled = contactsGrid.SelectedItems.Count == 1 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;
 
                     printContactCmd.Enabled = contactsGrid.SelectedItems.Count == 1 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record ? InheritableBoolean.True : InheritableBoolean.False;
                     printContactCommand.Enabled = contactsGrid.SelectedItems.Count == 1 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;
 
-                    sendMailCmd.Enabled = contactsGrid.SelectedItems.Count == 1 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record ? InheritableBoolean.True : InheritableBoolean.False;
-                    sendEmailCommand.Enabled = contactsGrid.SelectedItems.Count == 1 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;
+                    sendMailCmd.Enabled = contactsGrid.SelectedItems.Count > 0 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record ? InheritableBoolean.True : InheritableBoolean.False;
+                    sendEmailCommand.Enabled = contactsGrid.SelectedItems.Count > 0 && !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;
                 } 
                 else
                 {

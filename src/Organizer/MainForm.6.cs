@@ -368,7 +368,7 @@ namespace Organizer
                 }
                 if (contactsGrid.SelectedItems.Count > 1)
                 {
-                    string mail = "mailto: ";
+                    string mail = "mailto:";
                     ChooseMailTypeForm mailTypeFrm = new ChooseMailTypeForm();
                     if (mailTypeFrm.ShowDialog() == DialogResult.OK)
                     {

@@ -4714,6 +4714,11 @@ namespace Organizer
             this.notesImageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
             this.notesImageList.ImageSize = new System.Drawing.Size(16, 16);
             this.notesImageList.TransparentColor = System.Drawing.Color.Transparent;
+            // Importance -1, 0 and 1 show images 0, 1 and 2: NoteForm's low, none and high.
+            System.ComponentModel.ComponentResourceManager noteResources = new System.ComponentModel.ComponentResourceManager(typeof(NoteForm));
+            this.notesImageList.Images.Add((System.Drawing.Image)noteResources.GetObject("uiComboBoxItem3.Image"));
+            this.notesImageList.Images.Add(new System.Drawing.Bitmap(16, 16));
+            this.notesImageList.Images.Add((System.Drawing.Image)noteResources.GetObject("uiComboBoxItem1.Image"));
             // 
             // organizerDataSet
             // 

@@ -393,7 +393,7 @@ namespace Organizer
             this.noteTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.noteTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.notesBindingSource, "Note", true));
+            this.noteTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.notesBindingSource, "Note", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.noteTextBox.Location = new System.Drawing.Point(16, 37);
             this.noteTextBox.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.noteTextBox.MaxLength = 10000;
@@ -436,7 +436,7 @@ namespace Organizer
             // 
             this.importanceCmbBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.importanceCmbBox.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            this.importanceCmbBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.notesBindingSource, "Importance", true));
+            this.importanceCmbBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.notesBindingSource, "Importance", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             uiComboBoxItem1.FormatStyle.Alpha = 0;
             uiComboBoxItem1.Image = ((System.Drawing.Image)(resources.GetObject("uiComboBoxItem1.Image")));
             uiComboBoxItem1.IsSeparator = false;

@@ -54,7 +54,8 @@ namespace Organizer
                 }
                 else
                 {
-                    notesBindingSource.AddNew();
+                    // Mono's AddNew does not move to the added row, so Position is set to it.
+                    notesBindingSource.Position = notesBindingSource.IndexOf(notesBindingSource.AddNew());
                 }
 
                 Global.SetTheme(Properties.Settings.Default.Theme, ref visualStyleManager, ref commandManager);
@@ -382,7 +383,7 @@ namespace Organizer
 
                     // Starts a blank note in the same dialog. The tree is not data-bound, so its
                     // ticks are cleared by hand.
-                    this.notesBindingSource.AddNew();
+                    this.notesBindingSource.Position = this.notesBindingSource.IndexOf(this.notesBindingSource.AddNew());
 
                     foreach (TreeNode tn in this.departmentsTreeView.Nodes)
                     {

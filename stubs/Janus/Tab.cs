@@ -198,7 +198,8 @@ namespace Janus.Windows.UI.Tab
         /// <summary>The selected page, or null.</summary>
         public new UITabPage SelectedTab
         {
-            get { return base.SelectedTab as UITabPage; }
+            // Mono keeps a stale selected index once the pages are cleared
+            get { return TabPages.Count == 0 ? null : base.SelectedTab as UITabPage; }
             set { base.SelectedTab = value; }
         }
 

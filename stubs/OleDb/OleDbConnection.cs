@@ -101,7 +101,7 @@ namespace System.Data.OleDb {
                 throw new InvalidOperationException("BeginTransaction requires an open connection.");
             }
             try {
-                return new OleDbTransaction(this, inner.BeginTransaction());
+                return new OleDbTransaction(this, inner.BeginTransaction(true)); // deferred as with Jet: a locked database fails at the first write
             }
             catch (SqliteException e) {
                 throw OleDbException.From(e);

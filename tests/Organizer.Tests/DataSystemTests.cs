@@ -168,5 +168,27 @@ namespace Organizer.Tests
                 Assert.Equal("Πωλήσεις", Data.Departments.Single().Name);
             }
         }
+
+        [Fact]
+        public void SavingWhileAnotherHoldsTheDatabaseReportsItInUse()
+        {
+            using (new TestDatabase())
+            {
+                var other = (DbConnection)Activator.CreateInstance(DataSystem.Connection.GetType(), DataSystem.ConnectionString);
+                using (other)
+                {
+                    other.Open();
+                    var command = other.CreateCommand();
+                    command.CommandText = "BEGIN IMMEDIATE";
+                    command.ExecuteNonQuery();
+                    Add(Data.Departments, "Name", "Λογιστήριο");
+                    Exception error = null;
+                    var shown = Dialogs.Answer(() => error = Record.Exception(() => DataSystem.Update())); System.IO.File.WriteAllText("/tmp/err21.txt", error + "|" + string.Join(";", shown));
+                    Assert.Equal(Resources.DatabaseInUseExceptionMessage, Assert.IsType<CaughtedException>(error).Message);
+                }
+                DataSystem.GetAllData();
+                Assert.Empty(Data.Departments);
+            }
+        }
     }
 }

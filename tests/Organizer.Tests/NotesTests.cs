@@ -50,10 +50,8 @@ namespace Organizer.Tests
                 Field<TextBox>(form, "noteTextBox").Text = text;
                 foreach (int id in departments)
                     Field<TreeView>(form, "departmentsTreeView").Nodes[id.ToString()].Checked = true;
-                Call(form, "SaveAndClose");
+                Assert.Empty(Dialogs.Answer(() => Call(form, "SaveAndClose")));
             }
-            foreach (DataRow r in DataSystem.DataSet.Notes.Rows) System.Console.WriteLine("DBG " + r.RowState + " " + (r.RowState == DataRowState.Deleted ? "" : r["NoteID"] + "|" + r["Note"] + "|" + r["Importance"]));
-            System.Console.WriteLine("DBG concerns " + DataSystem.DataSet.Concerns.Rows.Count);
             return DataSystem.DataSet.Notes.Single(n => n.Note == text).NoteID;
         }
 
@@ -70,14 +68,16 @@ namespace Organizer.Tests
                 }
             };
             timer.Start();
-            Field<Janus.Windows.GridEX.GridEX>(form, "departmentNotesGrid").Delete();
+            Janus.Windows.GridEX.GridEX grid = Field<Janus.Windows.GridEX.GridEX>(form, "departmentNotesGrid");
+            grid.MoveFirst();
+            Assert.Empty(Dialogs.Answer(grid.Delete));
             timer.Dispose();
         }
 
         static MainForm ShowCalendar(int departmentID)
         {
             MainForm form = new MainForm();
-            Call(form, "SetDepartmentsTabs");
+            Assert.Empty(Dialogs.Answer(() => Call(form, "RefreshData")));
             Janus.Windows.UI.Tab.UITab tabs = Field<Janus.Windows.UI.Tab.UITab>(form, "departmentsTab");
             tabs.SelectedTab = tabs.TabPages[departmentID.ToString()];
             Call(form, "SetDepartmentNotes", departmentID);
@@ -90,10 +90,11 @@ namespace Organizer.Tests
             using (new TestDatabase())
             {
                 int[] departments = AddDepartments();
+                SaveNewNote("Προθεσμία", departments[0]);
                 int noteID = SaveNewNote("Συνάντηση", departments);
 
                 DataSystem.GetAllData();
-                Assert.Equal("Συνάντηση", DataSystem.DataSet.Notes.FindByNoteID(noteID).Note);
+                Assert.Equal(new[] { "Προθεσμία", "Συνάντηση" }, DataSystem.DataSet.Notes.Select(n => n.Note));
                 Assert.Equal(departments, DataSystem.DataSet.Concerns.Where(c => c.NoteID == noteID).Select(c => c.DepartmentID).OrderBy(d => d));
                 using (NoteForm form = new NoteForm(noteID))
                     Assert.All(Field<TreeView>(form, "departmentsTreeView").Nodes.Cast<TreeNode>(), node => Assert.True(node.Checked));
@@ -133,7 +134,7 @@ namespace Organizer.Tests
                 using (MainForm form = ShowCalendar(departments[0]))
                 {
                     DataObject data = new DataObject(new[] { "ImportantNotes", noteID.ToString(), "Τηλεφώνημα" });
-                    Call(form, "schedule_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+                    Assert.Empty(Dialogs.Answer(() => Call(form, "schedule_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move))));
                 }
                 DataSystem.GetAllData();
                 OrganizerDataSet.CalendarEventsRow calendarEvent = DataSystem.DataSet.CalendarEvents.Single();
