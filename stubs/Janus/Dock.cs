@@ -481,6 +481,8 @@ namespace Janus.Windows.UI.Dock
         private readonly Dictionary<UIPanelBase, CheckBox> buttons = new Dictionary<UIPanelBase, CheckBox>();
         private PanelGroupStyle groupStyle = PanelGroupStyle.VerticalTiles;
         private UIPanelBase selectedPanel;
+        // the size a tile had before it was stretched over what is left
+        private readonly Dictionary<UIPanelBase, int> sizesBeforeFill = new Dictionary<UIPanelBase, int>();
 
         /// <summary>Creates an empty group.</summary>
         public UIPanelGroup()
@@ -692,6 +694,12 @@ namespace Janus.Windows.UI.Dock
             for (int i = open.Count - 1; i >= 1; i--)
             {
                 UIPanelBase panel = open[i];
+                int size;
+                if (sizesBeforeFill.TryGetValue(panel, out size))
+                {
+                    sizesBeforeFill.Remove(panel);
+                    panel.Size = vertical ? new Size(size, panel.Height) : new Size(panel.Width, size);
+                }
                 if (vertical)
                 {
                     int width = Math.Min(panel.Width, Math.Max(0, end - area.X));
@@ -707,6 +715,10 @@ namespace Janus.Windows.UI.Dock
             }
             if (open.Count > 0)
             {
+                if (!sizesBeforeFill.ContainsKey(open[0]))
+                {
+                    sizesBeforeFill[open[0]] = vertical ? open[0].Width : open[0].Height;
+                }
                 if (vertical)
                 {
                     open[0].SetBounds(area.X, area.Y, Math.Max(0, end - area.X), area.Height);

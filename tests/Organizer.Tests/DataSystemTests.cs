@@ -183,7 +183,7 @@ namespace Organizer.Tests
                     command.ExecuteNonQuery();
                     Add(Data.Departments, "Name", "Λογιστήριο");
                     Exception error = null;
-                    var shown = Dialogs.Answer(() => error = Record.Exception(() => DataSystem.Update())); System.IO.File.WriteAllText("/tmp/err21.txt", error + "|" + string.Join(";", shown));
+                    Assert.Single(Dialogs.Answer(() => error = Record.Exception(() => DataSystem.Update())));
                     Assert.Equal(Resources.DatabaseInUseExceptionMessage, Assert.IsType<CaughtedException>(error).Message);
                 }
                 DataSystem.GetAllData();

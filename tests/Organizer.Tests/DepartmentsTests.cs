@@ -55,7 +55,9 @@ namespace Organizer.Tests
         {
             using (new TestDatabase())
             {
-                Assert.Equal(DialogResult.OK, SaveNewDepartment("Λογιστήριο"));
+                DialogResult result = DialogResult.None;
+                Assert.Empty(Dialogs.Answer(() => result = SaveNewDepartment("Λογιστήριο")));
+                Assert.Equal(DialogResult.OK, result);
                 Assert.True(DataSystem.Departments.CheckDepartmentExistence("Λογιστήριο"));
             }
         }
@@ -83,16 +85,18 @@ namespace Organizer.Tests
                 SaveNewDepartment("Λογιστήριο");
                 SaveNewDepartment("Πωλήσεις");
                 int sales = DepartmentID("Πωλήσεις");
-                using (EmployeeForm form = new EmployeeForm(null))
+                EmployeeForm form = null;
+                Assert.Empty(Dialogs.Answer(() =>
                 {
+                    form = new EmployeeForm(null);
                     form.Show();
                     Enter(Field(form, "lastNameComboBox"), "Παπαδόπουλος");
                     Enter(Field(form, "firstNameComboBox"), "Νίκος");
                     Enter(Field(form, "departmentIDComboBox"), sales);
                     Enter(Field(form, "hasCalendarCheckBox"), true);
                     Call(form, "SaveAndClose");
-                    Assert.Equal(DialogResult.OK, form.DialogResult);
-                }
+                }));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
                 string employee = DataSystem.DataSet.Employees.Single().EmployeeID.ToString();
 
                 using (MainForm main = new MainForm())
