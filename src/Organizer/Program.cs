@@ -27,10 +27,10 @@ namespace Organizer
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // Mono's text measuring crashes when the splash's thread and this one start it at the
-            // same time, so it is started here first.
-            TextRenderer.MeasureText(Global.AssemblyTitle, Control.DefaultFont);
             Global.ShowSplash();
+            // Mono's text drawing crashes when the splash's thread and this one draw at the same
+            // time, so the main window is built once the splash is drawn.
+            SplashForm.Drawn.WaitOne(5000);
 
             MainForm mainForm;
             try

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Organizer
@@ -11,6 +12,11 @@ namespace Organizer
     {
         // set when Close is called before the window could be closed
         private bool closeRequested;
+
+        /// <summary>
+        /// Set once the splash is drawn.
+        /// </summary>
+        public static readonly ManualResetEvent Drawn = new ManualResetEvent(false);
 
         #region Constructors
 
@@ -36,6 +42,8 @@ namespace Organizer
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
+            Refresh();
+            Drawn.Set();
             if (closeRequested)
                 base.Close();
         }
