@@ -59,8 +59,9 @@ namespace Organizer
                 }
                 else
                 {
-                    // Return new employee form default values
-                    this.employeesBindingSource.AddNew();
+                    // Return new employee form default values; Mono's AddNew does not move to the
+                    // added row, so the position is set from it.
+                    this.employeesBindingSource.Position = this.employeesBindingSource.IndexOf(this.employeesBindingSource.AddNew());
                 }
 
                 // Each box gets its own call to GetSmallNames. Boxes on one form bound to the same
@@ -246,7 +247,7 @@ namespace Organizer
                     DataSystem.Update();
 
                     // Adds new employee
-                    this.employeesBindingSource.AddNew();
+                    this.employeesBindingSource.Position = this.employeesBindingSource.IndexOf(this.employeesBindingSource.AddNew());
                 }
             }
             catch (CaughtedException exc)
@@ -303,7 +304,7 @@ namespace Organizer
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                this.employeesBindingSource.EndEdit();
+                this.EndEmployeeEdit();
 
                 OrganizerDataSet.EmployeesRow employeeRow = (this.employeesBindingSource.Current as 
                                                     DataRowView).Row as OrganizerDataSet.EmployeesRow;

@@ -85,6 +85,11 @@ namespace Organizer.Tests
                 SaveNewDepartment("Λογιστήριο");
                 SaveNewDepartment("Πωλήσεις");
                 int sales = DepartmentID("Πωλήσεις");
+                OrganizerDataSet.EmployeesRow existing = DataSystem.DataSet.Employees.NewEmployeesRow();
+                existing.DepartmentID = DepartmentID("Λογιστήριο");
+                existing.LastName = "Γεωργίου";
+                DataSystem.DataSet.Employees.AddEmployeesRow(existing);
+                DataSystem.Update();
                 EmployeeForm form = null;
                 Assert.Empty(Dialogs.Answer(() =>
                 {
@@ -97,7 +102,8 @@ namespace Organizer.Tests
                     Call(form, "SaveAndClose");
                 }));
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                string employee = DataSystem.DataSet.Employees.Single().EmployeeID.ToString();
+                string employee = DataSystem.DataSet.Employees.Single(e => e.LastName == "Παπαδόπουλος").EmployeeID.ToString();
+                Assert.Equal("Γεωργίου", existing.LastName);
 
                 using (MainForm main = new MainForm())
                 {
