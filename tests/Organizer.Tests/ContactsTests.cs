@@ -61,10 +61,14 @@ namespace Organizer.Tests
             DataSystem.Update();
         }
 
+        /// <summary>MainForm on the contacts, with the first one current as after a click.</summary>
         static MainForm ShowContacts()
         {
             MainForm form = new MainForm();
             Call(form, "RefreshData");
+            GridEX grid = Field<GridEX>(form, "contactsGrid");
+            grid.Handle.ToString();
+            grid.MoveFirst();
             return form;
         }
 
@@ -116,10 +120,9 @@ namespace Organizer.Tests
         public void DeleteKeyRemovesTheContactOnlyAfterTheConfirmation()
         {
             using (new TestDatabase())
-            using (MainForm form = ShowContacts())
             {
                 AddContact("Ιωάννου", "", "");
-                Call(form, "RefreshData");
+                MainForm form = ShowContacts();
                 GridEX grid = Field<GridEX>(form, "contactsGrid");
                 foreach (string answer in new[] { "No", "Yes" })
                 {
@@ -128,6 +131,7 @@ namespace Organizer.Tests
                     DataSystem.GetAllData();
                     Assert.Equal(answer == "No", DataSystem.DataSet.Contacts.Count == 1);
                 }
+                form.Dispose();
             }
         }
 
@@ -155,11 +159,10 @@ namespace Organizer.Tests
             try
             {
                 using (new TestDatabase())
-                using (MainForm form = ShowContacts())
                 {
                     AddContact("Αλεξίου", "a@home.gr", "a@work.gr");
                     AddContact("Βασιλείου", "", "b@work.gr");
-                    Call(form, "RefreshData");
+                    MainForm form = ShowContacts();
                     Call(form, "contactsGrid_KeyDown", Field<GridEX>(form, "contactsGrid"), new KeyEventArgs(Keys.Control | Keys.A));
                     Assert.Equal(2, Field<GridEX>(form, "contactsGrid").SelectedItems.Count);
 
@@ -168,6 +171,7 @@ namespace Organizer.Tests
                     for (int wait = 0; wait < 50 && !File.Exists(Path.Combine(folder, "ran")); wait++)
                         Thread.Sleep(100);
                     Assert.True(File.Exists(Path.Combine(folder, "ran")));
+                    form.Dispose();
                 }
             }
             finally
