@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using Janus.Windows.Schedule;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -13,35 +15,9 @@ namespace Organizer.Tests
     /// </summary>
     public class CalendarTests
     {
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
-        /// <summary>A department with an employee who has a calendar; returns the EmployeeID.</summary>
-        static int AddEmployee(string name)
-        {
-            OrganizerDataSet.DepartmentsRow department = DataSystem.DataSet.Departments.NewDepartmentsRow();
-            department.Name = name;
-            DataSystem.DataSet.Departments.AddDepartmentsRow(department);
-            DataSystem.Update();
-            OrganizerDataSet.EmployeesRow employee = DataSystem.DataSet.Employees.NewEmployeesRow();
-            employee.DepartmentID = department.DepartmentID;
-            employee.LastName = name;
-            employee.HasCalendar = true;
-            DataSystem.DataSet.Employees.AddEmployeesRow(employee);
-            DataSystem.Update();
-            return employee.EmployeeID;
-        }
-
         static MainForm ShowCalendar()
         {
-            MainForm form = new MainForm();
+            MainForm form = NewMainForm();
             Call(form, "RefreshData");
             Call(form, "SetDepartmentsTabs");
             return form;

@@ -10,6 +10,8 @@ using Janus.Windows.GridEX;
 using Organizer.Properties;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -18,16 +20,6 @@ namespace Organizer.Tests
     /// </summary>
     public class ContactsTests
     {
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
         /// <summary>
         /// Opens ContactForm (a new contact for null), types the given control/text pairs as a user
         /// leaving each field, saves and closes it; returns the messages shown.
@@ -52,19 +44,16 @@ namespace Organizer.Tests
 
         static void AddContact(string lastName, string personalEmail, string workEmail)
         {
-            OrganizerDataSet.ContactsRow contact = DataSystem.DataSet.Contacts.NewContactsRow();
-            contact.LastName = lastName;
-            contact.FirstName = "Νίκος";
+            OrganizerDataSet.ContactsRow contact = Reach.AddContact(lastName, "Νίκος");
             contact.PersonalEmail = personalEmail;
             contact.WorkEmail = workEmail;
-            DataSystem.DataSet.Contacts.AddContactsRow(contact);
             DataSystem.Update();
         }
 
         /// <summary>MainForm on the contacts, with the first one current as after a click.</summary>
         static MainForm ShowContacts()
         {
-            MainForm form = new MainForm();
+            MainForm form = NewMainForm();
             Call(form, "RefreshData");
             GridEX grid = Field<GridEX>(form, "contactsGrid");
             grid.Handle.ToString();

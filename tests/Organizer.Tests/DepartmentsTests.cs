@@ -7,6 +7,8 @@ using Janus.Windows.UI.Tab;
 using Organizer.Properties;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -15,16 +17,6 @@ namespace Organizer.Tests
     /// </summary>
     public class DepartmentsTests
     {
-        static object Call(object target, string method)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
-        }
-
-        static Control Field(object target, string name)
-        {
-            return (Control)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
         /// <summary>Gives a bound control a value and leaves it, as a user does.</summary>
         static void Enter(Control control, object value)
         {
@@ -38,7 +30,7 @@ namespace Organizer.Tests
         {
             DepartmentForm form = new DepartmentForm(null);
             form.Show();
-            Enter(Field(form, "nameTextBox"), name);
+            Enter(Field<Control>(form, "nameTextBox"), name);
             Call(form, "SaveAndClose");
             if (!form.IsDisposed)
                 form.Close();
@@ -95,22 +87,22 @@ namespace Organizer.Tests
                 {
                     form = new EmployeeForm(null);
                     form.Show();
-                    Enter(Field(form, "lastNameComboBox"), "Παπαδόπουλος");
-                    Enter(Field(form, "firstNameComboBox"), "Νίκος");
-                    Enter(Field(form, "departmentIDComboBox"), sales);
-                    Enter(Field(form, "hasCalendarCheckBox"), true);
+                    Enter(Field<Control>(form, "lastNameComboBox"), "Παπαδόπουλος");
+                    Enter(Field<Control>(form, "firstNameComboBox"), "Νίκος");
+                    Enter(Field<Control>(form, "departmentIDComboBox"), sales);
+                    Enter(Field<Control>(form, "hasCalendarCheckBox"), true);
                     Call(form, "SaveAndClose");
                 }));
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 string employee = DataSystem.DataSet.Employees.Single(e => e.LastName == "Παπαδόπουλος").EmployeeID.ToString();
                 Assert.Equal("Γεωργίου", existing.LastName);
 
-                using (MainForm main = new MainForm())
+                using (MainForm main = NewMainForm())
                 {
                     Call(main, "SetDepartmentsTabs");
                     // Only the department with an employee who has a calendar gets a tab.
-                    Assert.Equal(new[] { sales.ToString() }, ((UITab)Field(main, "departmentsTab")).TabPages.Select(p => p.Key));
-                    Assert.True(((Schedule)Field(main, "schedule")).Owners[employee].Visible);
+                    Assert.Equal(new[] { sales.ToString() }, Field<UITab>(main, "departmentsTab").TabPages.Select(p => p.Key));
+                    Assert.True(Field<Schedule>(main, "schedule").Owners[employee].Visible);
                 }
             }
         }

@@ -11,6 +11,8 @@ using Janus.Windows.UI.StatusBar;
 using Organizer.Properties;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -19,11 +21,6 @@ namespace Organizer.Tests
     /// </summary>
     public class MainFormTests
     {
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         [Fact]
         public void StartShowsTheFourWorkspacesAndFillsTheStatusBar()
         {
@@ -38,7 +35,7 @@ namespace Organizer.Tests
             using (new TestDatabase(true))
             {
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("el-GR");
-                MainForm form = new MainForm();
+                MainForm form = NewMainForm();
                 aboutCloser.Start();
                 try
                 {

@@ -4,6 +4,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -12,32 +14,11 @@ namespace Organizer.Tests
     /// </summary>
     public class NotesTests
     {
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
         /// <summary>Two departments, each with an employee who has a calendar; returns their IDs.</summary>
         static int[] AddDepartments()
         {
-            foreach (string name in new[] { "Λογιστήριο", "Πωλήσεις" })
-            {
-                OrganizerDataSet.DepartmentsRow department = DataSystem.DataSet.Departments.NewDepartmentsRow();
-                department.Name = name;
-                DataSystem.DataSet.Departments.AddDepartmentsRow(department);
-                DataSystem.Update();
-                OrganizerDataSet.EmployeesRow employee = DataSystem.DataSet.Employees.NewEmployeesRow();
-                employee.DepartmentID = department.DepartmentID;
-                employee.LastName = name;
-                employee.HasCalendar = true;
-                DataSystem.DataSet.Employees.AddEmployeesRow(employee);
-                DataSystem.Update();
-            }
+            AddEmployee("Λογιστήριο");
+            AddEmployee("Πωλήσεις");
             return DataSystem.DataSet.Departments.Select(d => d.DepartmentID).ToArray();
         }
 
@@ -76,7 +57,7 @@ namespace Organizer.Tests
 
         static MainForm ShowCalendar(int departmentID)
         {
-            MainForm form = new MainForm();
+            MainForm form = NewMainForm();
             Assert.Empty(Dialogs.Answer(() => Call(form, "RefreshData")));
             Janus.Windows.UI.Tab.UITab tabs = Field<Janus.Windows.UI.Tab.UITab>(form, "departmentsTab");
             tabs.SelectedTab = tabs.TabPages[departmentID.ToString()];

@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using System.Xml;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -16,27 +18,11 @@ namespace Organizer.Tests
     /// </summary>
     public class PrintingTests
     {
-        static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
-        static void Call(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
-        }
-
         /// <summary>Three contacts, two of them under the same initial.</summary>
         static void AddContacts()
         {
             foreach (string[] name in new[] { new[] { "Αντωνίου", "Γιώργος", "Αθήνα" }, new[] { "Βασιλείου", "Νίκος", "Βόλος" }, new[] { "Αλεξίου", "Μαρία", "Πάτρα" } })
-            {
-                OrganizerDataSet.ContactsRow contact = DataSystem.DataSet.Contacts.NewContactsRow();
-                contact.LastName = name[0];
-                contact.FirstName = name[1];
-                contact.HomeCity = name[2];
-                DataSystem.DataSet.Contacts.AddContactsRow(contact);
-            }
+                AddContact(name[0], name[1]).HomeCity = name[2];
             DataSystem.Update();
         }
 
@@ -46,17 +32,17 @@ namespace Organizer.Tests
         /// </summary>
         static List<List<string>> PrintReport(string prepare, params string[] settings)
         {
-            using (MainForm form = new MainForm())
+            using (MainForm form = NewMainForm())
             {
                 bool flag;
                 for (int i = 0; i < settings.Length; i += 2)
                     Properties.Settings.Default[settings[i]] = bool.TryParse(settings[i + 1], out flag) ? flag : (object)settings[i + 1];
                 Call(form, prepare);
-                object report = Field(form, "report");
+                object report = Field<object>(form, "report");
                 PrintDocument document = (PrintDocument)report.GetType().GetProperty("Document").GetValue(report, null);
                 document.PrintController = new PreviewPrintController();
                 document.Print();
-                IEnumerable pages = (IEnumerable)Field(report, "pages");
+                IEnumerable pages = Field<IEnumerable>(report, "pages");
                 return pages.Cast<IEnumerable>().Select(page => page.Cast<object>()
                     .Select(item => (string)item.GetType().GetField("Text").GetValue(item)).ToList()).ToList();
             }
@@ -97,18 +83,18 @@ namespace Organizer.Tests
         public void ExportOfTheContactsListReadsBackWithItsRows()
         {
             using (TestDatabase database = new TestDatabase())
-            using (MainForm form = new MainForm())
+            using (MainForm form = NewMainForm())
             {
                 AddContacts();
                 string file = database.Folder + "Επαφές.xls";
-                ((Janus.Windows.GridEX.GridEX)Field(form, "contactsGrid")).DataSource = Field(form, "contactsBindingSource");
+                Field<Janus.Windows.GridEX.GridEX>(form, "contactsGrid").DataSource = Field<object>(form, "contactsBindingSource");
                 // the save dialog is answered with the file's name
                 Timer timer = new Timer { Interval = 100 };
                 timer.Tick += delegate
                 {
                     foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                         ((Button)dialog.AcceptButton).PerformClick();
                     }
                 };
@@ -128,11 +114,5 @@ namespace Organizer.Tests
             }
         }
 
-        static IEnumerable<Control> Controls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-                foreach (Control control in new[] { child }.Concat(Controls(child)))
-                    yield return control;
-        }
     }
 }

@@ -50,6 +50,7 @@ namespace Organizer.Tests
 
         public void Dispose()
         {
+            Reach.DisposeMainForms();
             if (locationStored)
             {
                 if (savedLocation == null)
@@ -58,6 +59,83 @@ namespace Organizer.Tests
                     File.WriteAllText(storedLocationFile, savedLocation);
             }
             Directory.Delete(Folder, true);
+        }
+    }
+
+    /// <summary>
+    /// Reaches the program's private members as the program's own code does, and makes the rows
+    /// and main windows the tests start from.
+    /// </summary>
+    public static class Reach
+    {
+        static readonly List<MainForm> mainForms = new List<MainForm>();
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        public static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in AllControls(child))
+                    yield return grandChild;
+            }
+        }
+
+        /// <summary>
+        /// A main window, as Main makes it; the test's TestDatabase disposes it with its handler of
+        /// Application.Idle (a static event that would otherwise keep it at work in later tests).
+        /// </summary>
+        public static MainForm NewMainForm()
+        {
+            MainForm form = new MainForm();
+            mainForms.Add(form);
+            return form;
+        }
+
+        internal static void DisposeMainForms()
+        {
+            MethodInfo idle = typeof(MainForm).GetMethod("Application_Idle", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (MainForm form in mainForms)
+            {
+                Application.Idle -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, idle);
+                form.Dispose();
+            }
+            mainForms.Clear();
+        }
+
+        /// <summary>A department with an employee who has a calendar, saved; returns the EmployeeID.</summary>
+        public static int AddEmployee(string name)
+        {
+            OrganizerDataSet.DepartmentsRow department = DataSystem.DataSet.Departments.NewDepartmentsRow();
+            department.Name = name;
+            DataSystem.DataSet.Departments.AddDepartmentsRow(department);
+            DataSystem.Update();
+            OrganizerDataSet.EmployeesRow employee = DataSystem.DataSet.Employees.NewEmployeesRow();
+            employee.DepartmentID = department.DepartmentID;
+            employee.LastName = name;
+            employee.HasCalendar = true;
+            DataSystem.DataSet.Employees.AddEmployeesRow(employee);
+            DataSystem.Update();
+            return employee.EmployeeID;
+        }
+
+        /// <summary>A new contact in the data set, not saved yet.</summary>
+        public static OrganizerDataSet.ContactsRow AddContact(string lastName, string firstName = "")
+        {
+            OrganizerDataSet.ContactsRow contact = DataSystem.DataSet.Contacts.NewContactsRow();
+            contact.LastName = lastName;
+            contact.FirstName = firstName;
+            DataSystem.DataSet.Contacts.AddContactsRow(contact);
+            return contact;
         }
     }
 
@@ -86,8 +164,8 @@ namespace Organizer.Tests
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     shown.Add(text == null ? form.Text : (string)text.GetValue(form));
                     string wanted = buttons.Length == 0 ? null : buttons[Math.Min(next++, buttons.Length - 1)];
-                    Button button = AllControls(form).OfType<Button>().FirstOrDefault(b => wanted == null || b.Text == wanted)
-                        ?? AllControls(form).OfType<Button>().First();
+                    Button button = Reach.AllControls(form).OfType<Button>().FirstOrDefault(b => wanted == null || b.Text == wanted)
+                        ?? Reach.AllControls(form).OfType<Button>().First();
                     button.PerformClick();
                 }
             };
@@ -102,16 +180,6 @@ namespace Organizer.Tests
                 timer.Dispose();
             }
             return shown;
-        }
-
-        static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in AllControls(child))
-                    yield return grandChild;
-            }
         }
     }
 }

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Janus.Windows.Schedule;
 using Xunit;
 
+using static Organizer.Tests.Reach;
+
 namespace Organizer.Tests
 {
     /// <summary>
@@ -14,11 +16,6 @@ namespace Organizer.Tests
     /// </summary>
     public class ToolsTests
     {
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
         /// <summary>
         /// Runs a MainForm command whose modal form T is answered once by the action, while message
         /// boxes are answered Yes; returns the messages shown.
@@ -48,20 +45,11 @@ namespace Organizer.Tests
             Field<Button>(form, button).PerformClick();
         }
 
-        static int AddContact(string lastName)
-        {
-            OrganizerDataSet.ContactsRow contact = DataSystem.DataSet.Contacts.NewContactsRow();
-            contact.LastName = lastName;
-            DataSystem.DataSet.Contacts.AddContactsRow(contact);
-            DataSystem.Update();
-            return contact.ContactID;
-        }
-
         [Fact]
         public void CategoryChangedInSettingsColoursEventsAfterOkAndIsRolledBackByCancel()
         {
             using (new TestDatabase())
-            using (MainForm main = new MainForm())
+            using (MainForm main = NewMainForm())
             {
                 Schedule schedule = Field<Schedule>(main, "schedule");
                 // the default category 1 formats the events without a category (a null value)
@@ -83,9 +71,11 @@ namespace Organizer.Tests
         public void RestoreOfBackupBringsBackDeletedContact()
         {
             using (TestDatabase database = new TestDatabase(true))
-            using (MainForm main = new MainForm())
+            using (MainForm main = NewMainForm())
             {
-                int contactID = AddContact("Παπαδόπουλος");
+                OrganizerDataSet.ContactsRow contact = AddContact("Παπαδόπουλος");
+                DataSystem.Update();
+                int contactID = contact.ContactID;
                 string backupFolder = database.Folder + "Backup";
                 Directory.CreateDirectory(backupFolder);
                 Action<BackupForm> backup = f => { Field<TextBox>(f, "backupFolderTxtBox").Text = backupFolder; Click(f, "backupBtn"); f.Close(); };
@@ -113,9 +103,10 @@ namespace Organizer.Tests
         public void NewDatabaseStartsEmptyAndOldKeepsItsData()
         {
             using (TestDatabase database = new TestDatabase(true))
-            using (MainForm main = new MainForm())
+            using (MainForm main = NewMainForm())
             {
                 AddContact("Παπαδόπουλος");
+                DataSystem.Update();
                 string newFolder = database.Folder + "New";
                 Directory.CreateDirectory(newFolder);
                 Func<string, Action<ChangeDatabaseForm>> choose = folder => f => { Field<TextBox>(f, "folderTxtBox").Text = folder; Click(f, "okBtn"); };
