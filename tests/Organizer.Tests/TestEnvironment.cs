@@ -29,6 +29,8 @@ namespace Organizer.Tests
             DataSystem.Connection = connection;
             DataSystem.DataSet.EnforceConstraints = true;
             DataSystem.GetAllData();
+            // what an earlier test left for the main window's idle time to do is dropped
+            Global.NeedsRefresh = Global.NeedsUpdate = Global.NeedsUIRefresh = false;
 
             locationStored = storeLocation;
             if (storeLocation)
