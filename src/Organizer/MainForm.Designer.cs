@@ -2808,63 +2808,6 @@ namespace Organizer
             this.whiteGalleryItem.Name = "whiteGalleryItem";
             this.whiteGalleryItem.Text = "Λευκό";
             // 
-            // contactsCtxMenu
-            // 
-            this.contactsCtxMenu.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] {
-            this.editContactCommand,
-            this.deleteContactCommand,
-            this.previewContactCommand,
-            this.printContactCommand,
-            this.sendEmailCommand});
-            this.contactsCtxMenu.Key = "ContactsCtxMenu";
-            this.contactsCtxMenu.Ribbon = this.ribbon;
-            // 
-            // departmentEmployee2CtxMenu
-            // 
-            this.departmentEmployee2CtxMenu.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] {
-            this.editDepartmentEmployeeCommand,
-            this.deleteDepartmentEmployeeCommand,
-            this.previewDepartmentCommand,
-            this.printDepartmentCommand,
-            this.previewEmployeeCommand,
-            this.printEmployeeCommand});
-            this.departmentEmployee2CtxMenu.Key = "DepartmentEmployee2CtxMenu";
-            this.departmentEmployee2CtxMenu.Ribbon = this.ribbon;
-            // 
-            // calendarEvent2CtxMenu
-            // 
-            this.calendarEvent2CtxMenu.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] {
-            this.newCalendarEvent2Command,
-            this.editCalendarEventCommand,
-            this.deleteCalendarEventCommand,
-            this.copyCalendarEventCommand,
-            this.pasteCalendarEventCommand,
-            this.previewCalendarEventCommand,
-            this.printCalendarEventCommand,
-            this.today2Command,
-            this.goToDate2Command});
-            this.calendarEvent2CtxMenu.Key = "CalendarEvent2CtxMenu";
-            this.calendarEvent2CtxMenu.Ribbon = this.ribbon;
-            // 
-            // note2CtxMenu
-            // 
-            this.note2CtxMenu.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] {
-            this.editNoteCommand,
-            this.deleteNoteCommand,
-            this.previewNoteCommand,
-            this.printNoteCommand});
-            this.note2CtxMenu.Key = "Note2CtxMenu";
-            this.note2CtxMenu.Ribbon = this.ribbon;
-            // 
-            // departmentNote2CtxMenu
-            // 
-            this.departmentNote2CtxMenu.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] {
-            this.buttonCommand1,
-            this.editDepartmentNoteCommand,
-            this.buttonCommand2});
-            this.departmentNote2CtxMenu.Key = "DepartmentNote2CtxMenu";
-            this.departmentNote2CtxMenu.Ribbon = this.ribbon;
-            // 
             // visualStyleManager
             // 
             janusColorScheme1.HighlightTextColor = System.Drawing.SystemColors.HighlightText;

@@ -568,93 +568,10 @@ namespace Janus.Windows.Ribbon
     #region RibbonContextMenu
 
     /// <summary>
-    /// A context menu of ribbon commands: a ContextMenuStrip that raises Popup before it opens;
-    /// a click raises the CommandClick of the ribbon it was attached with (Ribbon.SetContextMenu).
+    /// A context menu of ribbon commands; the program declares its menus but attaches none.
     /// </summary>
     public class RibbonContextMenu : Component
     {
-        private readonly CommandBaseCollection commands = new CommandBaseCollection();
-        private readonly List<Action> detach = new List<Action>();
-        private ContextMenuStrip strip;
-
-        /// <summary>Creates an empty menu.</summary>
-        public RibbonContextMenu()
-        {
-            Key = "";
-        }
-
-        /// <summary>Creates an empty menu owned by a container.</summary>
-        public RibbonContextMenu(IContainer container) : this()
-        {
-            if (container != null)
-            {
-                container.Add(this);
-            }
-        }
-
-        /// <summary>Key of the menu.</summary>
-        public string Key { get; set; }
-
-        /// <summary>The commands of the menu.</summary>
-        public CommandBaseCollection Commands
-        {
-            get { return commands; }
-        }
-
-        /// <summary>The ribbon whose CommandClick the menu raises.</summary>
-        public Ribbon Ribbon { get; set; }
-
-        /// <summary>Raised before the menu opens.</summary>
-        public event EventHandler Popup;
-
-        /// <summary>The strip shown.</summary>
-        internal ContextMenuStrip Strip
-        {
-            get
-            {
-                if (strip == null)
-                {
-                    strip = new ContextMenuStrip();
-                    strip.Opening += Strip_Opening;
-                    Rebuild();
-                }
-                return strip;
-            }
-        }
-
-        /// <summary>Shows the menu at a point of a control.</summary>
-        public void Show(Control control, Point point)
-        {
-            Strip.Show(control, point);
-        }
-
-        private void Strip_Opening(object sender, CancelEventArgs e)
-        {
-            if (Popup != null)
-            {
-                Popup(this, EventArgs.Empty);
-            }
-            Rebuild();
-            e.Cancel = strip.Items.Count == 0;
-        }
-
-        private void Rebuild()
-        {
-            RibbonItems.Detach(detach);
-            strip.Items.Clear();
-            RibbonItems.Build(strip.Items, commands, null, () => Ribbon, true, detach);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && strip != null)
-            {
-                RibbonItems.Detach(detach);
-                strip.Dispose();
-                strip = null;
-            }
-            base.Dispose(disposing);
-        }
     }
 
     #endregion
@@ -749,20 +666,6 @@ namespace Janus.Windows.Ribbon
 
         /// <summary>Raised when a command is clicked.</summary>
         public event CommandEventHandler CommandClick;
-
-        /// <summary>
-        /// Shows a context menu of this ribbon when the control is right-clicked (null removes it).
-        /// </summary>
-        public void SetContextMenu(Control control, RibbonContextMenu menu)
-        {
-            if (menu == null)
-            {
-                control.ContextMenuStrip = null;
-                return;
-            }
-            menu.Ribbon = this;
-            control.ContextMenuStrip = menu.Strip;
-        }
 
         void ISupportInitialize.BeginInit()
         {
