@@ -88,6 +88,8 @@ namespace Organizer.Tests
                 AddContacts();
                 string file = database.Folder + "Επαφές.xls";
                 Field<Janus.Windows.GridEX.GridEX>(form, "contactsGrid").DataSource = Field<object>(form, "contactsBindingSource");
+                // the contacts workspace is chosen, whatever the layout an earlier run left
+                Field<Janus.Windows.UI.Dock.UIPanel>(form, "contactsNavigationPanel").Activate();
                 // the save dialog is answered with the file's name
                 Timer timer = new Timer { Interval = 100 };
                 timer.Tick += delegate
