@@ -1,10 +1,10 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.UI.CommandBars;
 using Organizer.Properties;
@@ -355,12 +355,13 @@ namespace Organizer
 
                 OrganizerDataSet.ContactsRow contactRow = this.CurrentContact;
 
-                // A saved contact whose names are unchanged is not checked, so it is never taken
-                // for a duplicate of itself.
-                if (contactRow.RowState != DataRowState.Added && contactRow.HasVersion(DataRowVersion.Original) &&
+                // A saved contact is never taken for a duplicate of itself: with its names unchanged
+                // it is not checked, and with its first and last name unchanged only the other
+                // contacts are.
+                bool namesKept = contactRow.RowState != DataRowState.Added && contactRow.HasVersion(DataRowVersion.Original) &&
                         contactRow["FirstName", DataRowVersion.Original].ToString() == contactRow.FirstName &&
-                        contactRow["LastName", DataRowVersion.Original].ToString() == contactRow.LastName &&
-                        contactRow["MiddleName", DataRowVersion.Original].ToString() == contactRow.MiddleName)
+                        contactRow["LastName", DataRowVersion.Original].ToString() == contactRow.LastName;
+                if (namesKept && contactRow["MiddleName", DataRowVersion.Original].ToString() == contactRow.MiddleName)
                 {
                     return false;
                 }
@@ -375,7 +376,11 @@ namespace Organizer
                 }
 
                 // Same first and last name only: probably the same person, the user decides.
-                if (DataSystem.Contacts.CheckContactExistenceByLastFirstName(contactRow.FirstName, contactRow.LastName) &&
+                bool sameNames = namesKept ?
+                    DataSystem.DataSet.Contacts.Any(other => other != contactRow && other.RowState != DataRowState.Deleted &&
+                        other.FirstName == contactRow.FirstName && other.LastName == contactRow.LastName) :
+                    DataSystem.Contacts.CheckContactExistenceByLastFirstName(contactRow.FirstName, contactRow.LastName);
+                if (sameNames &&
                         MessageBox.Show(Resources.ContactProbablyExistsMessage, Global.AssemblyTitle,
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 {
@@ -530,7 +535,7 @@ namespace Organizer
 
                 string path = Path.Combine(Path.GetTempPath(), fileRow.FileName);
                 System.IO.File.WriteAllBytes(path, content);
-                Process.Start(path);
+                Global.StartProcess(path);
             }
             catch (CaughtedException exc)
             {
@@ -574,7 +579,7 @@ namespace Organizer
                 string email = contactRow.PersonalEmail != "" ? contactRow.PersonalEmail : contactRow.WorkEmail;
 
                 if (email != "")
-                    Process.Start("mailto:" + email);
+                    Global.StartProcess("mailto:" + email);
                 else
                     MessageBox.Show(Resources.ContactHasNoEmailMessage, Global.AssemblyTitle);
             }

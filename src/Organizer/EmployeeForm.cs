@@ -310,7 +310,7 @@ namespace Organizer
                                                     DataRowView).Row as OrganizerDataSet.EmployeesRow;
                 // An empty Email shows a message instead of starting the default mail handler.
                 if (employeeRow.Email != "")
-                    Process.Start("mailto:" + employeeRow.Email);
+                    Global.StartProcess("mailto:" + employeeRow.Email);
                 else
                     MessageBox.Show(global::Organizer.Properties.Resources.EmployeeHasNoEmailText, Global.AssemblyTitle);
                 

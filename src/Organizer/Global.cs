@@ -367,6 +367,29 @@ namespace Organizer
 
 		#endregion Help Procedures
 
+		#region Start Procedures
+
+		/// <summary>
+		/// Opens a file or a URL (such as a mailto: address) in the program the system has for it.
+		/// Mono on Linux hands neither to the desktop and throws: there xdg-open gets it.
+		/// </summary>
+		public static void StartProcess(string target)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(target);
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				if (Environment.OSVersion.Platform != PlatformID.Unix)
+					throw;
+				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open",
+					"\"" + target.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"") { UseShellExecute = false });
+			}
+		}
+
+		#endregion Start Procedures
+
 		#region Currency To String Conversion
 
 		/// <summary>

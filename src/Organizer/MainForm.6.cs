@@ -420,7 +420,7 @@ namespace Organizer
                         // This drops the trailing ';' added after the last address.
                         mail = mail.Remove(mail.Length - 1, 1);
                         // Starting a mailto: URI opens the system's default mail client.
-                        System.Diagnostics.Process.Start(mail);
+                        Global.StartProcess(mail);
                     }
                 }
                 return;

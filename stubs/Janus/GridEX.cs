@@ -862,7 +862,9 @@ namespace Janus.Windows.GridEX
                     {
                         int lines = 1;
                         value = row.RowType == RowType.GroupHeader ? row.GroupText : CardText(row, out lines);
-                        height = Math.Max(height, (row.RowType == RowType.GroupHeader ? 1 : lines) * Font.Height + 8);
+                        // a card is as high as its lines are drawn
+                        height = Math.Max(height, (row.RowType == RowType.GroupHeader ? Font.Height :
+                            TextRenderer.MeasureText((string)value, Font).Height) + 8);
                     }
                     else
                         value = GetShownValue(row, column, j == 0);

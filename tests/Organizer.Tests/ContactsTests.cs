@@ -85,6 +85,9 @@ namespace Organizer.Tests
 
                 Assert.Empty(Save(id, "No", "homeCityTextBox", "Πάτρα"));
                 Assert.Equal("Πάτρα", DataSystem.DataSet.Contacts.Single().HomeCity);
+                // a father's name added to it: still not the contact's own duplicate
+                Assert.Empty(Save(id, "No", "middleNameComboBox", "Γεώργιος"));
+                Assert.Equal("Γεώργιος", DataSystem.DataSet.Contacts.Single().MiddleName);
             }
         }
 
@@ -102,6 +105,9 @@ namespace Organizer.Tests
 
                 Assert.Equal(new[] { Resources.ContactProbablyExistsMessage }, Save(null, "Yes", names.Take(4).ToArray()));
                 Assert.Equal(2, DataSystem.DataSet.Contacts.Count);
+                // the second, given a father's name of its own, is still taken for the first
+                int second = DataSystem.DataSet.Contacts.Single(c => c.MiddleName == "").ContactID;
+                Assert.Equal(new[] { Resources.ContactProbablyExistsMessage }, Save(second, "Yes", "middleNameComboBox", "Άννα"));
             }
         }
 
@@ -129,11 +135,10 @@ namespace Organizer.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "OrganizerMail" + Guid.NewGuid().ToString("N"));
             string path = Environment.GetEnvironmentVariable("PATH");
-            // the mail program is found by the address Process.Start gets: one named after the
-            // expected address leaves a mark when it runs
+            // Mono hands the address to xdg-open: this one writes down what it gets
             Directory.CreateDirectory(folder);
-            string program = Path.Combine(folder, "mailto:a@home.gr;b@work.gr");
-            File.WriteAllText(program, "#!/bin/sh\ntouch '" + folder + "/ran'\n");
+            string program = Path.Combine(folder, "xdg-open");
+            File.WriteAllText(program, "#!/bin/sh\ncd '" + folder + "' && printf '%s' \"$1\" > got && mv got ran\n");
             Process.Start("chmod", "+x '" + program + "'").WaitForExit();
             Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
             System.Windows.Forms.Timer chooser = new System.Windows.Forms.Timer { Interval = 50 };
@@ -159,7 +164,7 @@ namespace Organizer.Tests
                     Assert.Empty(Dialogs.Answer(() => Call(form, "SendMail")));
                     for (int wait = 0; wait < 50 && !File.Exists(Path.Combine(folder, "ran")); wait++)
                         Thread.Sleep(100);
-                    Assert.True(File.Exists(Path.Combine(folder, "ran")));
+                    Assert.Equal("mailto:a@home.gr;b@work.gr", File.ReadAllText(Path.Combine(folder, "ran")));
                     form.Dispose();
                 }
             }
