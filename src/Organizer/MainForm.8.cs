@@ -49,11 +49,12 @@ namespace Organizer
                         copiedCalendarEvent.StartTime = startTime;
                         copiedCalendarEvent.EndTime = endTime;
                     }
-                    // The same cloned instance is added each time paste runs.
-                    schedule.Appointments.Add(copiedCalendarEvent);
+                    // Each paste adds a new event, a clone of the stored copy.
+                    ScheduleAppointment pastedCalendarEvent = (ScheduleAppointment)copiedCalendarEvent.Clone();
+                    schedule.Appointments.Add(pastedCalendarEvent);
                     // The category ID travels from copy to paste in Tag and is written back to the
                     // data field here.
-                    copiedCalendarEvent.SetValue("CalendarEventCategoryID", copiedCalendarEvent.Tag);
+                    pastedCalendarEvent.SetValue("CalendarEventCategoryID", copiedCalendarEvent.Tag);
                     Global.ClearReminders();
                     DataSystem.Update();
                 }

@@ -11,7 +11,7 @@ namespace Organizer.Tests
 {
     /// <summary>
     /// The calendar of MainForm: new events of an employee, weekly recurrence (RecurrenceForm),
-    /// deleting an occurrence, search, reminders.
+    /// deleting an occurrence, search, reminders, pasting.
     /// </summary>
     public class CalendarTests
     {
@@ -194,6 +194,27 @@ namespace Organizer.Tests
                 {
                     Global.CloseReminderForm();
                 }
+            }
+        }
+
+        [Fact]
+        public void TwoPastesOfOneCopyAddTwoEvents()
+        {
+            using (new TestDatabase())
+            using (MainForm form = ShowCalendar())
+            {
+                Schedule schedule = Field<Schedule>(form, "schedule");
+                int owner = AddEmployee("Λογιστήριο");
+                Call(form, "SetDepartmentsTabs");
+                SaveNewEvent(schedule, owner, "Σύσκεψη", new DateTime(2032, 1, 5, 10, 0, 0)).Selected = true;
+                Call(form, "CopyCalendarEvent");
+                schedule.Date = new DateTime(2032, 1, 6);
+                Call(form, "PasteCalendarEvent");
+                schedule.Date = new DateTime(2032, 1, 7);
+                Call(form, "PasteCalendarEvent");
+
+                DataSystem.GetAllData();
+                Assert.Equal(new[] { 5, 6, 7 }, DataSystem.DataSet.CalendarEvents.Where(e => e.Subject == "Σύσκεψη").Select(e => e.StartDate.Day).OrderBy(d => d));
             }
         }
     }
