@@ -131,7 +131,7 @@ namespace Organizer {
                             // skipped, because the collection shrinks after each Delete.
                             i--;
                         }
-                        deleteDataCmd.Enabled = Janus.Windows.UI.InheritableBoolean.False;
+                        deleteDataCommand.Enabled = false;
 
                         Global.ClearReminders();
                         Global.NeedsUpdate = true;

@@ -11,7 +11,7 @@ namespace Organizer.Tests
 {
     /// <summary>
     /// The calendar of MainForm: new events of an employee, weekly recurrence (RecurrenceForm),
-    /// deleting an occurrence, search, reminders, pasting.
+    /// deleting an occurrence, search, reminders, pasting, the delete commands after a delete.
     /// </summary>
     public class CalendarTests
     {
@@ -215,6 +215,23 @@ namespace Organizer.Tests
 
                 DataSystem.GetAllData();
                 Assert.Equal(new[] { 5, 6, 7 }, DataSystem.DataSet.CalendarEvents.Where(e => e.Subject == "Σύσκεψη").Select(e => e.StartDate.Day).OrderBy(d => d));
+            }
+        }
+
+        [Fact]
+        public void DeleteCommandsAreOnAgainAfterADelete()
+        {
+            using (new TestDatabase())
+            using (MainForm form = ShowCalendar())
+            {
+                Schedule schedule = Field<Schedule>(form, "schedule");
+                int owner = AddEmployee("Λογιστήριο");
+                SaveNewEvent(schedule, owner, "Σύσκεψη", new DateTime(2032, 1, 5, 10, 0, 0)).Selected = true;
+                ScheduleAppointment other = SaveNewEvent(schedule, owner, "Τηλεφώνημα", new DateTime(2032, 1, 5, 12, 0, 0));
+                Assert.Single(Dialogs.Answer(() => Call(form, "DeleteCalendarEvents"), "Yes"));
+
+                other.Selected = true;
+                Assert.NotEqual(Janus.Windows.UI.InheritableBoolean.False, Field<Janus.Windows.UI.CommandBars.UICommand>(form, "deleteDataCmd").Enabled);
             }
         }
     }
