@@ -4384,7 +4384,7 @@ namespace Organizer
             this.startTimeLbl.Dock = System.Windows.Forms.DockStyle.Top;
             this.startTimeLbl.Name = "startTimeLbl";
             this.startTimeLbl.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
-            this.startTimeLbl.Size = new System.Drawing.Size(260, 22);
+            this.startTimeLbl.Size = new System.Drawing.Size(260, 40);
             this.startTimeLbl.TabIndex = 1;
             // 
             // endTimeLbl
@@ -4392,7 +4392,7 @@ namespace Organizer
             this.endTimeLbl.Dock = System.Windows.Forms.DockStyle.Top;
             this.endTimeLbl.Name = "endTimeLbl";
             this.endTimeLbl.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
-            this.endTimeLbl.Size = new System.Drawing.Size(260, 22);
+            this.endTimeLbl.Size = new System.Drawing.Size(260, 40);
             this.endTimeLbl.TabIndex = 2;
             // 
             // categoryLbl
