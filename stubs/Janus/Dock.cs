@@ -483,6 +483,9 @@ namespace Janus.Windows.UI.Dock
         private UIPanelBase selectedPanel;
         // the size a tile had before it was stretched over what is left
         private readonly Dictionary<UIPanelBase, int> sizesBeforeFill = new Dictionary<UIPanelBase, int>();
+        // the width a tile has side by side, or its height one above the other, kept while the
+        // group tiles the other way
+        private readonly Dictionary<UIPanelBase, int> sizesOtherWay = new Dictionary<UIPanelBase, int>();
 
         /// <summary>Creates an empty group.</summary>
         public UIPanelGroup()
@@ -509,6 +512,20 @@ namespace Janus.Windows.UI.Dock
             get { return groupStyle; }
             set
             {
+                // Tiles turned the other way take the size they had that way and keep the one
+                // they leave.
+                SuspendLayout();
+                if (!ShowsOneAtATime && value != groupStyle && (value == PanelGroupStyle.VerticalTiles || value == PanelGroupStyle.HorizontalTiles))
+                {
+                    foreach (UIPanelBase panel in panels)
+                    {
+                        int size = sizesOtherWay[panel];
+                        bool vertical = value == PanelGroupStyle.VerticalTiles;
+                        sizesOtherWay[panel] = vertical ? panel.Height : panel.Width;
+                        panel.Size = vertical ? new Size(size, panel.Height) : new Size(panel.Width, size);
+                    }
+                }
+                ResumeLayout(false);
                 groupStyle = value;
                 if (ShowsOneAtATime && (selectedPanel == null || selectedPanel.Closed))
                 {
@@ -578,6 +595,7 @@ namespace Janus.Windows.UI.Dock
         {
             panel.Group = this;
             panel.Dock = System.Windows.Forms.DockStyle.None;
+            sizesOtherWay[panel] = groupStyle == PanelGroupStyle.VerticalTiles ? panel.Height : panel.Width;
             CheckBox button = new CheckBox();
             button.Appearance = Appearance.Button;
             button.AutoCheck = false;
