@@ -439,6 +439,9 @@ namespace Janus.Windows.Schedule
             for (int i = selectedAppointments.Count - 1; i >= 0; i--)
                 if (!IsCurrent(selectedAppointments[i]))
                     selectedAppointments.RemoveAt(i);
+            // The kept selection is raised again, as its data may have changed.
+            if (selectedAppointments.Count > 0)
+                RaiseSelectedAppointmentsChanged();
             foreach (ScheduleAppointment appointment in read)
                 RaiseAppointmentRead(appointment);
         }
