@@ -964,6 +964,18 @@ namespace Janus.Windows.GridEX
                 base.OnSelectionChanged(e);
         }
 
+        /// <summary>Selects the row pressed on before the MouseDown handlers run.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = base.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.Cell && ModifierKeys == Keys.None)
+            {
+                ClearSelection();
+                MoveTo(Rows[hit.RowIndex]);
+            }
+            base.OnMouseDown(e);
+        }
+
         /// <summary>Leaves the cells of a group header to be painted across the whole row.</summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
