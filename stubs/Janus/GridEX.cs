@@ -966,11 +966,11 @@ namespace Janus.Windows.GridEX
                 base.OnSelectionChanged(e);
         }
 
-        /// <summary>Selects the row pressed on before the MouseDown handlers run.</summary>
+        /// <summary>Selects the row pressed on with the left button before the MouseDown handlers run.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             HitTestInfo hit = base.HitTest(e.X, e.Y);
-            if (hit.Type == DataGridViewHitTestType.Cell && ModifierKeys == Keys.None)
+            if (hit.Type == DataGridViewHitTestType.Cell && e.Button == MouseButtons.Left && ModifierKeys == Keys.None)
             {
                 ClearSelection();
                 MoveTo(Rows[hit.RowIndex]);
