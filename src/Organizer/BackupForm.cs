@@ -67,6 +67,11 @@ namespace Organizer
             try
             {
                 string folder = backupFolderTxtBox.Text.Trim().TrimEnd('\\', '/') + @"\";
+                if (backupFolderTxtBox.Text.Trim() == "")
+                {
+                    MessageBox.Show(Properties.Resources.FolderNotExistsMessage, Global.AssemblyTitle);
+                    return;
+                }
                 if (!Directory.Exists(folder))
                 {
                     MessageBox.Show(Properties.Resources.FileOrPathCouldNotBeFoundMessage, Global.AssemblyTitle);

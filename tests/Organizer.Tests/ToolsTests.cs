@@ -100,6 +100,20 @@ namespace Organizer.Tests
         }
 
         [Fact]
+        public void BackupToEmptyFolderIsRefusedAndCopiesNothing()
+        {
+            using (new TestDatabase(true))
+            using (MainForm main = NewMainForm())
+            {
+                string rootFile = Path.GetPathRoot(Path.GetTempPath()) + Properties.Resources.DatabaseFileName;
+
+                Assert.Equal(new[] { Properties.Resources.FolderNotExistsMessage }, Run<BackupForm>(main, "ShowBackupForm",
+                    f => { Field<TextBox>(f, "backupFolderTxtBox").Text = ""; Click(f, "backupBtn"); f.Close(); }));
+                Assert.False(File.Exists(rootFile));
+            }
+        }
+
+        [Fact]
         public void NewDatabaseStartsEmptyAndOldKeepsItsData()
         {
             using (TestDatabase database = new TestDatabase(true))
