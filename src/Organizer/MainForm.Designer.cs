@@ -4620,6 +4620,7 @@ namespace Organizer
             this.panelManager.Panels.Add(this.departmentsEmployeesPanel);
             this.panelManager.Panels.Add(this.helpPanel);
             this.panelManager.Panels.Add(this.navigationPanel);
+            this.panelManager.VisualStyleManager = this.visualStyleManager;
             this.panelManager.GroupSelectedPanelChanged += new Janus.Windows.UI.Dock.GroupSelectedPanelChangedEventHandler(this.panelManager_GroupSelectedPanelChanged);
             // 
             // statusBar

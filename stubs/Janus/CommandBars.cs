@@ -3,7 +3,7 @@
 // ContextMenuStrips. A command placed on a bar or menu is a copy with the key of the command in
 // the manager's Commands (the master); the shown item takes what the copy leaves unset from the
 // master, follows the Enabled, Visible and Checked of both, and a click raises CommandClick with
-// the master.
+// the master. The bars take the colour of the style manager's colour scheme in use.
 
 using System;
 using System.Collections.Generic;
@@ -805,6 +805,7 @@ namespace Janus.Windows.UI.CommandBars
         private ContainerControl containerControl;
         private CommandStyle commandsStyle = CommandStyle.Text;
         private int initCount;
+        private VisualStyleManager visualStyleManager;
 
         /// <summary>Creates a manager.</summary>
         public UICommandManager()
@@ -930,8 +931,17 @@ namespace Janus.Windows.UI.CommandBars
         /// <summary>Whether bars show a quick customize menu; kept only.</summary>
         public bool ShowQuickCustomizeMenu { get; set; }
 
-        /// <summary>The style manager of the form; kept only.</summary>
-        public VisualStyleManager VisualStyleManager { get; set; }
+        /// <summary>The style manager of the form; the bars and rebars take the colour of its scheme in use.</summary>
+        public VisualStyleManager VisualStyleManager
+        {
+            get { return visualStyleManager; }
+            set
+            {
+                visualStyleManager = value;
+                visualStyleManager.DefaultColorSchemeChanged += delegate { ApplyColor(); };
+                ApplyColor();
+            }
+        }
 
         /// <summary>True between BeginInit and EndInit.</summary>
         internal bool Initializing
@@ -1027,6 +1037,22 @@ namespace Janus.Windows.UI.CommandBars
                 {
                     bar.Dock = DockStyle.Top;
                     containerControl.Controls.Add(bar);
+                }
+            }
+        }
+
+        /// <summary>Colours the bars and the rebars in the colour of the style manager's scheme in use.</summary>
+        private void ApplyColor()
+        {
+            foreach (UICommandBar bar in commandBars)
+            {
+                SchemeColors.Paint(bar, visualStyleManager.SchemeColor);
+            }
+            foreach (UIRebar rebar in new UIRebar[] { TopRebar, BottomRebar, LeftRebar, RightRebar })
+            {
+                if (rebar != null)
+                {
+                    SchemeColors.Paint(rebar, visualStyleManager.SchemeColor);
                 }
             }
         }

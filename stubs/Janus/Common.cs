@@ -1,10 +1,12 @@
 // Stand-in for the Janus Windows.Common namespace: colour schemes kept by name in a style manager
-// (no look is drawn), and the keyed collection the other stand-in collections build on.
+// (the controls that use it take the plain colour of its scheme in use; no look is drawn), and the
+// keyed collection the other stand-in collections build on.
 
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace Janus.Windows.Common
 {
@@ -22,7 +24,7 @@ namespace Janus.Windows.Common
     }
 
     /// <summary>
-    /// Office colour of a colour scheme; kept as a setting only.
+    /// Office colour of a colour scheme.
     /// </summary>
     public enum OfficeColorScheme
     {
@@ -172,7 +174,7 @@ namespace Janus.Windows.Common
     #region JanusColorScheme
 
     /// <summary>
-    /// A named colour scheme. Its values are kept; no look is drawn from them.
+    /// A named colour scheme. Its Office colour (or custom colour) colours the controls.
     /// </summary>
     public class JanusColorScheme
     {
@@ -215,6 +217,7 @@ namespace Janus.Windows.Common
     public class VisualStyleManager : Component
     {
         private readonly JanusColorSchemeCollection colorSchemes = new JanusColorSchemeCollection();
+        private string defaultColorScheme;
 
         /// <summary>Creates a manager.</summary>
         public VisualStyleManager()
@@ -236,8 +239,88 @@ namespace Janus.Windows.Common
             get { return colorSchemes; }
         }
 
-        /// <summary>Name of the colour scheme in use.</summary>
-        public string DefaultColorScheme { get; set; }
+        /// <summary>Name of the colour scheme in use; the controls that use the manager take its colour.</summary>
+        public string DefaultColorScheme
+        {
+            get { return defaultColorScheme; }
+            set
+            {
+                defaultColorScheme = value;
+                if (DefaultColorSchemeChanged != null)
+                {
+                    DefaultColorSchemeChanged(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        /// <summary>The colour of the scheme in use (Color.Empty when the manager has none of that name).</summary>
+        internal Color SchemeColor
+        {
+            get
+            {
+                JanusColorScheme scheme = colorSchemes[defaultColorScheme];
+                return scheme == null ? Color.Empty : SchemeColors.Of(scheme.OfficeColorScheme, scheme.OfficeCustomColor);
+            }
+        }
+
+        /// <summary>Raised when DefaultColorScheme is set.</summary>
+        internal event EventHandler DefaultColorSchemeChanged;
+    }
+
+    #endregion
+
+    #region SchemeColors
+
+    /// <summary>
+    /// The plain colours the stand-ins draw in for an Office colour scheme.
+    /// </summary>
+    internal static class SchemeColors
+    {
+        /// <summary>
+        /// The colour of a value of any stand-in's OfficeColorScheme, found by name: blue, silver,
+        /// black, or the custom colour.
+        /// </summary>
+        internal static Color Of(Enum officeColorScheme, Color customColor)
+        {
+            switch (officeColorScheme.ToString())
+            {
+                case "Black":
+                    return Color.FromArgb(83, 83, 83);
+                case "Silver":
+                    return Color.FromArgb(208, 212, 217);
+                case "Custom":
+                    return customColor;
+                default:
+                    return Color.FromArgb(191, 219, 255);
+            }
+        }
+
+        /// <summary>
+        /// Fills a control (a strip as a whole) with the colour, its text in white or black to read
+        /// on it; Color.Empty leaves it as it is.
+        /// </summary>
+        internal static void Paint(Control control, Color color)
+        {
+            if (color.IsEmpty)
+            {
+                return;
+            }
+            Color textColor = color.GetBrightness() < 0.5f ? Color.White : Color.Black;
+            ToolStrip strip = control as ToolStrip;
+            if (strip != null)
+            {
+                // a strip keeps colours of its own, which hide the control's
+                strip.BackColor = color;
+                strip.ForeColor = textColor;
+                strip.RenderMode = ToolStripRenderMode.System;
+                strip.Invalidate();
+            }
+            else
+            {
+                control.BackColor = color;
+                control.ForeColor = textColor;
+            }
+        }
     }
 
     #endregion

@@ -2,7 +2,8 @@
 // panel manager docks on its form. A group lays its panels out side by side or one above the
 // other (tiles), or shows one at a time chosen by buttons (navigator or tab style) and raises the
 // manager's GroupSelectedPanelChanged. Panels close and open (Closed), auto-hide to a strip, and
-// the manager saves and loads which panels are closed or selected and their sizes.
+// the manager saves and loads which panels are closed or selected and their sizes. The captions
+// take the colour of the manager's style manager's colour scheme in use.
 
 using System;
 using System.Collections.Generic;
@@ -400,6 +401,12 @@ namespace Janus.Windows.UI.Dock
             }
         }
 
+        /// <summary>Gives the caption a colour scheme's colour.</summary>
+        internal void ColorCaption(Color color)
+        {
+            SchemeColors.Paint(caption, color);
+        }
+
         /// <summary>Whether the caption shows (it never shows in a group that shows one panel at a time).</summary>
         public bool CaptionVisible
         {
@@ -746,6 +753,7 @@ namespace Janus.Windows.UI.Dock
         private readonly PanelSettings defaultPanelSettings = new PanelSettings();
         private Control containerControl;
         private int initCount;
+        private VisualStyleManager visualStyleManager;
 
         /// <summary>Creates a manager.</summary>
         public UIPanelManager()
@@ -781,6 +789,18 @@ namespace Janus.Windows.UI.Dock
             set { containerControl = value; PlacePanels(); }
         }
 
+        /// <summary>The style manager of the form; the panel captions take the colour of its scheme in use.</summary>
+        public VisualStyleManager VisualStyleManager
+        {
+            get { return visualStyleManager; }
+            set
+            {
+                visualStyleManager = value;
+                visualStyleManager.DefaultColorSchemeChanged += delegate { ColorCaptions(containerControl); };
+                ColorCaptions(containerControl);
+            }
+        }
+
         /// <summary>Settings the panels share.</summary>
         public PanelSettings DefaultPanelSettings
         {
@@ -810,6 +830,19 @@ namespace Janus.Windows.UI.Dock
             if (GroupSelectedPanelChanged != null)
             {
                 GroupSelectedPanelChanged(this, new GroupSelectedPanelChangedEventArgs(group, panel));
+            }
+        }
+
+        /// <summary>Colours the captions of the panels on the control, at any depth, in the colour of the style manager's scheme in use.</summary>
+        private void ColorCaptions(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is UIPanel)
+                {
+                    ((UIPanel)control).ColorCaption(visualStyleManager.SchemeColor);
+                }
+                ColorCaptions(control);
             }
         }
 

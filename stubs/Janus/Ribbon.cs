@@ -2,7 +2,7 @@
 // ToolStrip per tab holding the commands of its groups. Buttons, drop-downs and galleries follow
 // their Enabled, Visible and Checked; a click raises Ribbon.CommandClick with the command (a
 // gallery item for a gallery choice). Context menus of ribbon commands show as
-// ContextMenuStrips. No ribbon look is drawn.
+// ContextMenuStrips. No ribbon look is drawn: the strips take the colour of OfficeColorScheme.
 
 using System;
 using System.Collections.Generic;
@@ -27,7 +27,7 @@ namespace Janus.Windows.Ribbon
     }
 
     /// <summary>
-    /// Colour scheme of the ribbon; kept as a setting only.
+    /// Colour scheme of the ribbon.
     /// </summary>
     public enum OfficeColorScheme
     {
@@ -625,6 +625,8 @@ namespace Janus.Windows.Ribbon
         private readonly List<Action> detach = new List<Action>();
         private RibbonTab selectedTab;
         private int initCount;
+        private OfficeColorScheme officeColorScheme;
+        private Color officeCustomColor;
 
         /// <summary>Creates an empty ribbon.</summary>
         public Ribbon()
@@ -656,11 +658,19 @@ namespace Janus.Windows.Ribbon
         /// <summary>Visual style; kept only.</summary>
         public VisualStyle VisualStyle { get; set; }
 
-        /// <summary>Colour scheme; kept only.</summary>
-        public OfficeColorScheme OfficeColorScheme { get; set; }
+        /// <summary>Colour scheme; the tab buttons and command strips take its colour.</summary>
+        public OfficeColorScheme OfficeColorScheme
+        {
+            get { return officeColorScheme; }
+            set { officeColorScheme = value; ApplyColor(); }
+        }
 
-        /// <summary>Custom colour; kept only.</summary>
-        public Color OfficeCustomColor { get; set; }
+        /// <summary>Colour of OfficeColorScheme.Custom.</summary>
+        public Color OfficeCustomColor
+        {
+            get { return officeCustomColor; }
+            set { officeCustomColor = value; ApplyColor(); }
+        }
 
         #endregion
 
@@ -752,6 +762,17 @@ namespace Janus.Windows.Ribbon
             }
             ResumeLayout(false);
             UpdateTabs();
+            ApplyColor();
+        }
+
+        /// <summary>Colours the tab buttons and the command strips in the colour scheme.</summary>
+        private void ApplyColor()
+        {
+            SchemeColors.Paint(tabStrip, SchemeColors.Of(officeColorScheme, officeCustomColor));
+            foreach (ToolStrip body in bodies.Values)
+            {
+                SchemeColors.Paint(body, SchemeColors.Of(officeColorScheme, officeCustomColor));
+            }
         }
 
         /// <summary>Shows the visible tab buttons and the strip of the selected tab.</summary>
