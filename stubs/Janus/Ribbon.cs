@@ -814,6 +814,8 @@ namespace Janus.Windows.Ribbon
             {
                 bodyHeight = Math.Max(body.GetPreferredSize(Size.Empty).Height, 56);
                 body.SetBounds(0, tabHeight, ClientSize.Width, bodyHeight);
+                // a strip coloured while hidden is laid out again when it shows
+                body.PerformLayout();
             }
             if ((Dock == DockStyle.Top || Dock == DockStyle.Bottom) && Height != tabHeight + bodyHeight)
             {
