@@ -768,10 +768,11 @@ namespace Janus.Windows.Ribbon
         /// <summary>Colours the tab buttons and the command strips in the colour scheme.</summary>
         private void ApplyColor()
         {
-            SchemeColors.Paint(tabStrip, SchemeColors.Of(officeColorScheme, officeCustomColor));
+            Color color = SchemeColors.Of(officeColorScheme, officeCustomColor);
+            SchemeColors.Paint(tabStrip, color);
             foreach (ToolStrip body in bodies.Values)
             {
-                SchemeColors.Paint(body, SchemeColors.Of(officeColorScheme, officeCustomColor));
+                SchemeColors.Paint(body, color);
             }
         }
 
@@ -799,6 +800,9 @@ namespace Janus.Windows.Ribbon
             foreach (KeyValuePair<RibbonTab, ToolStrip> pair in bodies)
             {
                 pair.Value.Visible = pair.Key == selectedTab;
+                // a strip coloured while hidden is laid out again when it shows
+                if (pair.Key == selectedTab)
+                    pair.Value.PerformLayout();
             }
             PerformLayout();
         }
@@ -814,8 +818,6 @@ namespace Janus.Windows.Ribbon
             {
                 bodyHeight = Math.Max(body.GetPreferredSize(Size.Empty).Height, 56);
                 body.SetBounds(0, tabHeight, ClientSize.Width, bodyHeight);
-                // a strip coloured while hidden is laid out again when it shows
-                body.PerformLayout();
             }
             if ((Dock == DockStyle.Top || Dock == DockStyle.Bottom) && Height != tabHeight + bodyHeight)
             {
