@@ -573,7 +573,7 @@ namespace Organizer
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                this.contactsBindingSource.EndEdit();
+                this.EndContactEdit();
 
                 OrganizerDataSet.ContactsRow contactRow = this.CurrentContact;
                 string email = contactRow.PersonalEmail != "" ? contactRow.PersonalEmail : contactRow.WorkEmail;

@@ -259,7 +259,13 @@ namespace Janus.Windows.Common
             get
             {
                 JanusColorScheme scheme = colorSchemes[defaultColorScheme];
-                return scheme == null ? Color.Empty : SchemeColors.Of(scheme.OfficeColorScheme, scheme.OfficeCustomColor);
+                if (scheme == null)
+                {
+                    return Color.Empty;
+                }
+                // the VS2010 style has no Office colour: it takes the navy the ribbon is given for it
+                return scheme.VisualStyle == VisualStyle.VS2010 ? Color.FromArgb(43, 59, 88)
+                    : SchemeColors.Of(scheme.OfficeColorScheme, scheme.OfficeCustomColor);
             }
         }
 

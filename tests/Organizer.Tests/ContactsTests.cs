@@ -131,7 +131,7 @@ namespace Organizer.Tests
         }
 
         [Fact]
-        public void MailToTheSelectedContactsUsesTheChosenAddressOfEach()
+        public void MailToTheSelectedContactsUsesTheChosenAddressOfEachAndTheFormTheTypedOne()
         {
             string folder = Path.Combine(Path.GetTempPath(), "OrganizerMail" + Guid.NewGuid().ToString("N"));
             string path = Environment.GetEnvironmentVariable("PATH");
@@ -166,6 +166,19 @@ namespace Organizer.Tests
                         Thread.Sleep(100);
                     Assert.Equal("mailto:a@home.gr;b@work.gr", File.ReadAllText(Path.Combine(folder, "ran")));
                     form.Dispose();
+
+                    // the contact form's own button, on an address still being typed
+                    File.Delete(Path.Combine(folder, "ran"));
+                    ContactForm contactForm = new ContactForm(null, false);
+                    contactForm.Show();
+                    TextBox personalEmail = Field<TextBox>(contactForm, "personalEmailTextBox");
+                    contactForm.ActiveControl = personalEmail;
+                    personalEmail.Text = "c@home.gr";
+                    Assert.Empty(Dialogs.Answer(() => contactForm.SendMail()));
+                    for (int wait = 0; wait < 50 && !File.Exists(Path.Combine(folder, "ran")); wait++)
+                        Thread.Sleep(100);
+                    Assert.Equal("mailto:c@home.gr", File.ReadAllText(Path.Combine(folder, "ran")));
+                    contactForm.Dispose();
                 }
             }
             finally
