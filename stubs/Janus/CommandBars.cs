@@ -1044,15 +1044,16 @@ namespace Janus.Windows.UI.CommandBars
         /// <summary>Colours the bars and the rebars in the colour of the style manager's scheme in use.</summary>
         private void ApplyColor()
         {
+            Color color = visualStyleManager.SchemeColor;
             foreach (UICommandBar bar in commandBars)
             {
-                SchemeColors.Paint(bar, visualStyleManager.SchemeColor);
+                SchemeColors.Paint(bar, color);
             }
             foreach (UIRebar rebar in new UIRebar[] { TopRebar, BottomRebar, LeftRebar, RightRebar })
             {
                 if (rebar != null)
                 {
-                    SchemeColors.Paint(rebar, visualStyleManager.SchemeColor);
+                    SchemeColors.Paint(rebar, color);
                 }
             }
         }

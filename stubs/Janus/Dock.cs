@@ -814,8 +814,8 @@ namespace Janus.Windows.UI.Dock
             set
             {
                 visualStyleManager = value;
-                visualStyleManager.DefaultColorSchemeChanged += delegate { ColorCaptions(containerControl); };
-                ColorCaptions(containerControl);
+                visualStyleManager.DefaultColorSchemeChanged += delegate { ColorCaptions(containerControl, visualStyleManager.SchemeColor); };
+                ColorCaptions(containerControl, visualStyleManager.SchemeColor);
             }
         }
 
@@ -851,16 +851,16 @@ namespace Janus.Windows.UI.Dock
             }
         }
 
-        /// <summary>Colours the captions of the panels on the control, at any depth, in the colour of the style manager's scheme in use.</summary>
-        private void ColorCaptions(Control parent)
+        /// <summary>Colours the captions of the panels on the control, at any depth, in the colour given.</summary>
+        private void ColorCaptions(Control parent, Color color)
         {
             foreach (Control control in parent.Controls)
             {
                 if (control is UIPanel)
                 {
-                    ((UIPanel)control).ColorCaption(visualStyleManager.SchemeColor);
+                    ((UIPanel)control).ColorCaption(color);
                 }
-                ColorCaptions(control);
+                ColorCaptions(control, color);
             }
         }
 
