@@ -194,10 +194,9 @@ namespace Organizer {
                     contactFilesTA.Update(deletedContactFileRows);
                 }
                 
-                // Deleted participations are sent here only when no events or employees are being
-                // deleted in the same save. When those are also deleted, this step is skipped and
-                // no later step in this method sends the deleted participation rows.
-                if (deletedParticipationRows.Length > 0 && deletedEventRows.Length == 0 && deletedEmployeeRows.Length == 0) { //deal with participations first
+                // Deleted participations are sent before the events, contacts and employees they
+                // point to.
+                if (deletedParticipationRows.Length > 0) { //deal with participations first
                     participationsTA.Update(deletedParticipationRows);
                 }
 
@@ -205,27 +204,31 @@ namespace Organizer {
                     contactsTA.Update(dataSet.Contacts);
                 }
 
-                // Deleted events are sent only when no employees are deleted in the same save.
-                // Otherwise this step is skipped, and the deleted event rows stay pending until
-                // AcceptChanges below.
-                if (deletedEventRows.Length > 0 && deletedEmployeeRows.Length == 0) { //deal with events
+                // Deleted events are sent before the employees they belong to.
+                if (deletedEventRows.Length > 0) { //deal with events
                     calendarEventsTA.Update(deletedEventRows);
+                }
+
+                // When a category is deleted, modified events are sent before it: the database then
+                // sets the category of its events to NULL, which no longer matches their original
+                // values.
+                if (modifiedEventRows.Length > 0 && deletedCategoryRows.Length > 0) {
+                    calendarEventsTA.Update(modifiedEventRows);
                 }
 
                 if (dataSet.CalendarEventCategories.GetChanges() != null) {
                     calendarEventCategoriesTA.Update(dataSet.CalendarEventCategories);
                 }
                 
-                // Deleted employees are skipped whenever departments are also being deleted. The
-                // whole Departments table is then updated further down.
-                if (deletedEmployeeRows.Length > 0 && deletedDepartmentRows.Length == 0) { //delete employees
+                // Deleted employees are sent before the whole Departments table is updated further
+                // down.
+                if (deletedEmployeeRows.Length > 0) { //delete employees
                     employeesTA.Update(deletedEmployeeRows);
                     Global.NeedsUIRefresh = true;
                 }
 
-                // Deleted concerns are sent only when neither departments nor notes are deleted in
-                // the same save.
-                if (deletedConcernRows.Length > 0 && deletedDepartmentRows.Length == 0 && deletedNoteRows.Length == 0) {
+                // Deleted concerns are sent before the departments and notes they point to.
+                if (deletedConcernRows.Length > 0) {
                     concernsTA.Update(deletedConcernRows);
                 }
 
@@ -279,8 +282,8 @@ namespace Organizer {
                     contactFilesTA.Update(addedContactFileRows);
                 }
 
-                // Modified events are held back whenever a category is deleted in the same save.
-                // Categories are updated earlier, at the top of the transaction.
+                // Modified events go here unless a category is deleted in the same save; then they
+                // went before the categories, near the top of the transaction.
                 if (modifiedEventRows.Length > 0 && deletedCategoryRows.Length == 0) {  //modify calendar events
                     calendarEventsTA.Update(modifiedEventRows);
                 }

@@ -157,13 +157,16 @@ namespace Organizer
 		}
 
 		/// <summary>
-		/// Any exception from closing is ignored, including the one thrown when the splash was
-		/// never created.
+		/// Right after ShowSplash it first waits for the splash thread to make the form. Any
+		/// exception from closing is ignored, including the one thrown when the splash was never
+		/// created.
 		/// </summary>
 		public static void CloseSplash()
 		{
 			try
 			{
+				while (splashForm == null && splashThread != null && splashThread.IsAlive)
+					Thread.Sleep(10);
 				splashForm.Close();
 			}
 			catch (Exception) { }
@@ -219,6 +222,7 @@ namespace Organizer
 					printPreviewForm.ShowInTaskbar = true;
 					printPreviewForm.ShowDialog();
 					printPreviewForm.Activate();
+					printPreviewForm.Dispose();
 				}
 				else
 					MessageBox.Show(Properties.Resources.InvalidPrinterError, AssemblyTitle);
@@ -394,7 +398,7 @@ namespace Organizer
 
 		/// <summary>
 		/// Spells a money amount out in upper-case Greek words, for example 1234.5 gives "ΧΙΛΙΑ
-		/// ΔΙAΚΟΣΙΑ ΤΡΙΑΝΤΑ ΤΕΣΣΕΡA ΕΥΡΩ ΚΑΙ ΠΕΝΗΝΤΑ ΛΕΠΤΑ". Any failure other than
+		/// ΔΙΑΚΟΣΙΑ ΤΡΙΑΝΤΑ ΤΕΣΣΕΡΑ ΕΥΡΩ ΚΑΙ ΠΕΝΗΝΤΑ ΛΕΠΤΑ". Any failure other than
 		/// CaughtedException is recorded and rethrown as a general exception.
 		/// </summary>
 		public static string ConvertCurrencyToString(decimal currency)
@@ -402,10 +406,11 @@ namespace Organizer
 			string returnStr = "";
 			try
 			{
-				// The steps below rely on ToString() writing a comma as the decimal separator
-				// under the current culture; with a dot the comma checks fail and the fixed
-				// offsets no longer line up.
-				string tmpStr = currency.ToString();
+				// Rounded to cents, so at most two decimals are written (a money column holds
+				// four). The steps below rely on ToString() writing a comma as the decimal
+				// separator under the current culture; with a dot the comma checks fail and the
+				// fixed offsets no longer line up.
+				string tmpStr = decimal.Round(currency, 2).ToString();
 				// Whole amounts get ",00" so every string ends in a comma and two cent digits.
 				if (tmpStr.IndexOf(',') == -1)
 					tmpStr = tmpStr + ",00";
@@ -500,7 +505,8 @@ namespace Organizer
 				returnStr = returnStr + tmpStr;
 
 				//arrangements
-				returnStr = returnStr.Replace("  ", " ");
+				while (returnStr.Contains("  "))
+					returnStr = returnStr.Replace("  ", " ");
 				// The tens-and-units conversion builds 11 and 12 as "ΔΕΚΑ ΕΝΑ" and "ΔΕΚΑ ΔΥΟ";
 				// these lines join them into a single word.
 				returnStr = returnStr.Replace("ΔΕΚΑ ΕΝΑ", "ΕΝΤΕΚΑ");
@@ -539,7 +545,7 @@ namespace Organizer
 					returnStr = returnStr + "ΕΚΑΤΟΝ";
 					break;
 				case '2':
-					returnStr = returnStr + "ΔΙΑΔΟΣΙΕΣ";
+					returnStr = returnStr + "ΔΙΑΚΟΣΙΕΣ";
 					break;
 				case '3':
 					returnStr = returnStr + "ΤΡΙΑΚΟΣΙΕΣ";
@@ -661,7 +667,7 @@ namespace Organizer
 					returnStr = returnStr + "ΕΚΑΤΟΝ";
 					break;
 				case '2':
-					returnStr = returnStr + "ΔΙAΚΟΣΙΑ";
+					returnStr = returnStr + "ΔΙΑΚΟΣΙΑ";
 					break;
 				case '3':
 					returnStr = returnStr + "ΤΡΙΑΚΟΣΙΑ";
@@ -691,7 +697,7 @@ namespace Organizer
 		}
 		/// <summary>
 		/// Two-digit tens and units in the forms used for euro, millions and cents, for example
-		/// "34" gives "ΤΡΙΑΝΤΑ ΤΕΣΣΕΡA".
+		/// "34" gives "ΤΡΙΑΝΤΑ ΤΕΣΣΕΡΑ".
 		/// </summary>
 		private static string ConvertDecadesHe(string str)
 		{
@@ -742,10 +748,10 @@ namespace Organizer
 						returnStr = returnStr + "ΔΥΟ";
 						break;
 					case '3':
-						returnStr = returnStr + "ΤΡIA";
+						returnStr = returnStr + "ΤΡΙΑ";
 						break;
 					case '4':
-						returnStr = returnStr + "ΤΕΣΣΕΡA";
+						returnStr = returnStr + "ΤΕΣΣΕΡΑ";
 						break;
 					case '5':
 						returnStr = returnStr + "ΠΕΝΤΕ";

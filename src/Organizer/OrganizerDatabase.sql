@@ -2,9 +2,9 @@
 -- The build runs this script with sqlite3 to make the empty database NewOrganizer.mdb next to
 -- the program; "New database" copies that file.
 -- Every key is an AUTOINCREMENT integer, except the (DepartmentID, NoteID) key of Concerns.
--- Deleting a parent row deletes its children (DataSystem.Update sends no deletes for the
--- children of a parent deleted in the same save); deleting an event category sets the category
--- of its events to NULL, which stands for the default category 1.
+-- Deleting a parent row deletes its children (DataSystem.Update sends the deletes of the children
+-- it holds first); deleting an event category sets the category of its events to NULL, which
+-- stands for the default category 1.
 
 CREATE TABLE DbData (
     DatabaseVersion TEXT NOT NULL

@@ -81,6 +81,59 @@ namespace Organizer.Tests
         }
 
         [Fact]
+        public void ChildRowsChangedBesideTheDeleteOfAnotherParentAreSaved()
+        {
+            using (new TestDatabase())
+            {
+                AddDepartmentSet(DateTime.Today);
+                AddDepartmentSet(DateTime.Today);
+                DataRow category = Add(Data.CalendarEventCategories, "CategoryName", "Ταξίδι");
+                DataRow contact = Add(Data.Contacts, "LastName", "Ιωάννου");
+                var events = Data.CalendarEvents.ToArray();
+                DataRow third = Add(Data.CalendarEvents, "EmployeeID", events[0]["EmployeeID"], "CalendarEventCategoryID", category["CalendarEventCategoryID"],
+                    "StartDate", DateTime.Today, "EndDate", DateTime.Today.AddHours(1), "Subject", "Ταξίδι");
+                foreach (var calendarEvent in events)
+                    Add(Data.Participations, "CalendarEventID", calendarEvent["CalendarEventID"], "ContactID", contact["ContactID"]);
+                DataSystem.Update();
+                int[] eventIDs = { events[0].CalendarEventID, events[1].CalendarEventID, (int)third["CalendarEventID"] };
+                Func<int, OrganizerDataSet.CalendarEventsRow> find = id => Data.CalendarEvents.SingleOrDefault(e => e.CalendarEventID == id);
+
+                // a participation of one event and another event
+                Data.Participations.First(p => (int)p["CalendarEventID"] == eventIDs[0]).Delete();
+                find(eventIDs[1]).Delete();
+                DataSystem.Update();
+                DataSystem.GetAllData();
+                Assert.Empty(Data.Participations);
+
+                // an edited event and a category of another event
+                find(eventIDs[0]).Subject = "Απογραφή";
+                Data.CalendarEventCategories.Single(c => c.CategoryName == "Ταξίδι").Delete();
+                DataSystem.Update();
+                DataSystem.GetAllData();
+                Assert.Equal("Απογραφή", find(eventIDs[0]).Subject);
+                Assert.True(find(eventIDs[2]).IsCalendarEventCategoryIDNull());
+
+                // an event of one employee and the other employee; an employee and a concern of one
+                // department and the other department
+                int employeeID = (int)find(eventIDs[0])["EmployeeID"];
+                find(eventIDs[2]).Delete();
+                Data.Employees.Single(e => e.EmployeeID != employeeID).Delete();
+                DataSystem.Update();
+                DataSystem.GetAllData();
+                Assert.Equal(new[] { eventIDs[0] }, Data.CalendarEvents.Select(e => e.CalendarEventID));
+                int departmentID = (int)Data.Employees.Single()["DepartmentID"];
+                Data.Employees.Single().Delete();
+                Data.Concerns.Single(c => (int)c["DepartmentID"] == departmentID).Delete();
+                Data.Departments.Single(d => d.DepartmentID != departmentID).Delete();
+                DataSystem.Update();
+                DataSystem.GetAllData();
+                Assert.Equal(departmentID, Data.Departments.Single().DepartmentID);
+                Assert.Empty(Data.Employees);
+                Assert.Empty(Data.Concerns);
+            }
+        }
+
+        [Fact]
         public void ExistenceChecksFindSavedRowsOnly()
         {
             using (new TestDatabase())

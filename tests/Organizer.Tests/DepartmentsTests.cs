@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Janus.Windows.Schedule;
 using Janus.Windows.UI.Tab;
@@ -131,6 +133,21 @@ namespace Organizer.Tests
                 DataSystem.GetAllData();
                 Assert.Empty(DataSystem.DataSet.Departments);
                 Assert.Empty(DataSystem.DataSet.Employees);
+            }
+        }
+
+        [Fact]
+        public void SalaryOfAMoneyColumnIsSpelledOutInWords()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("el-GR");
+            try
+            {
+                Assert.Equal("ΧΙΛΙΑ ΔΙΑΚΟΣΙΑ ΤΡΙΑΝΤΑ ΤΕΣΣΕΡΑ ΕΥΡΩ ΚΑΙ ΠΕΝΗΝΤΑ ΛΕΠΤΑ", Global.ConvertCurrencyToString(1234.5000m).Trim());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
     }

@@ -73,6 +73,15 @@ namespace Organizer.Tests
         }
 
         [Fact]
+        public void SplashClosedRightAfterItIsShownCloses()
+        {
+            Global.ShowSplash();
+            Global.CloseSplash();
+            Thread splashThread = (Thread)typeof(Global).GetField("splashThread", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.True(splashThread.Join(10000));
+        }
+
+        [Fact]
         public void DatabaseFolderIsRefusedWhenEmptyMissingOrNotADatabaseAndGetsANewDatabaseWhereNone()
         {
             using (TestDatabase database = new TestDatabase(true))
