@@ -402,9 +402,13 @@ namespace Organizer
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                // This needs a row to be selected in the combo.
-                DataRow row = (labelsProductCmbBox.SelectedItem as DataRowView).Row;
-                Properties.Settings.Default.ContactsLabelsReportName = row["Code"].ToString();
+                // With no row selected in the combo (typed text or a saved name that matches none),
+                // the saved layout is kept.
+                if (labelsProductCmbBox.SelectedItem != null)
+                {
+                    DataRow row = (labelsProductCmbBox.SelectedItem as DataRowView).Row;
+                    Properties.Settings.Default.ContactsLabelsReportName = row["Code"].ToString();
+                }
                 Properties.Settings.Default.IncludeFatherNameOnContactsLabels = includeFatherNameChkBox.Checked;
                 // When custom data is chosen, home is unchecked and false is stored. The next load
                 // then checks work first and custom overrides it.
@@ -478,6 +482,7 @@ namespace Organizer
                 LabelSettingsForm frm = new LabelSettingsForm();
                 // The result of the dialog is not used here.
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (CaughtedException ex)
             { MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK); }
@@ -498,6 +503,7 @@ namespace Organizer
             {
                 LabelCustomDataForm frm = new LabelCustomDataForm();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (CaughtedException ex)
             { MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK); }

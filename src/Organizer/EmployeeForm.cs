@@ -40,6 +40,17 @@ namespace Organizer
                 // Mono's binding can neither show an empty photo nor write a chosen one back, so the
                 // photo follows the current row here and the photo buttons write it.
                 this.employeesBindingSource.CurrentChanged += delegate { this.ShowPhoto(); };
+                // Each record the form moves to (Previous, Next, Save and New) brings its own
+                // stored names.
+                this.employeesBindingSource.CurrentChanged += delegate
+                {
+                    if (this.employeesBindingSource.Current != null)
+                    {
+                        oldFirstName = this.CurrentEmployee.FirstName;
+                        oldLastName = this.CurrentEmployee.LastName;
+                        oldFatherName = this.CurrentEmployee.FatherName;
+                    }
+                };
                 // This rebinds to the shared DataSystem.DataSet in place of the designer's
                 // organizerDataSet, so DataSystem.Update writes the rows this form edits.
                 this.employeesBindingSource.DataSource = DataSystem.DataSet;
@@ -524,9 +535,11 @@ namespace Organizer
                 // Checks height and width of image with photo picture box.
                 if (img.Height > this.photoPictureBox.Height || img.Width > this.photoPictureBox.Width)
                 {
-                    // At the designer size of 207x191, a 600 wide by 800 high portrait gives
-                    // 600*207/800 = 155 wide by 191 high. An 800 wide by 600 high landscape gives
-                    // 207 wide by 600*191/800 = 143 high. Integer division drops the remainder.
+                    // The larger side takes the box's size on that side and the other keeps the
+                    // photo's proportions. At the designer size of 207x191, a 600 wide by 800 high
+                    // portrait gives 600*191/800 = 143 wide by 191 high. An 800 wide by 600 high
+                    // landscape gives 207 wide by 600*207/800 = 155 high. Integer division drops
+                    // the remainder.
                     int originalHeight = img.Height;
                     int originalWidth = img.Width;
                     int reducedHeight = 0;
@@ -535,22 +548,24 @@ namespace Organizer
                     // Checks which is the larger
                     if (originalHeight > originalWidth)
                     {
-                        reducedWidth = (originalWidth * this.photoPictureBox.Width) / originalHeight;
+                        reducedWidth = (originalWidth * this.photoPictureBox.Height) / originalHeight;
                         reducedHeight = this.photoPictureBox.Height;
                     }
                     else
                     {
-                        reducedHeight = (originalHeight * this.photoPictureBox.Height) / originalWidth;
+                        reducedHeight = (originalHeight * this.photoPictureBox.Width) / originalWidth;
                         reducedWidth = this.photoPictureBox.Width;
                     }
 
                     Image.GetThumbnailImageAbort thumb = new Image.GetThumbnailImageAbort(ThumbnailCallback);
                     Bitmap tempBmp = new Bitmap(img);
+                    img.Dispose();
                     // The result is then saved in the format named by ImagesFormat, where any
                     // value other than Jpeg gives Bmp. The memory stream is left open because an
                     // image made by Image.FromStream needs its stream for as long as the image
                     // lives.
                     img = tempBmp.GetThumbnailImage(reducedWidth, reducedHeight, thumb, IntPtr.Zero);
+                    tempBmp.Dispose();
                 }
 
                 // Converts to memory stream.
@@ -563,6 +578,7 @@ namespace Organizer
                     img.Save(imgMemStrm, ImageFormat.Bmp);
                 else
                     img.Save(imgMemStrm, ImageFormat.Bmp);
+                img.Dispose();
 
                 // Sets image
                 this.photoPictureBox.Image = Image.FromStream(imgMemStrm);

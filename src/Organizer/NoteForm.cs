@@ -235,11 +235,11 @@ namespace Organizer
 
             if (!Properties.Settings.Default.NotePageSettings.PrinterSettings.IsValid)
             {
-                // With no printers installed, the dialog is never shown and None is returned.
+                // An invalid stored printer is replaced by the default one. With no printers
+                // installed, the dialog is never shown and None is returned.
                 if (PrinterSettings.InstalledPrinters.Count > 0)
                 {
-                    pageSetupDialog.PageSettings = Properties.Settings.Default.NotePageSettings;
-                    pageSetupDialog.PrinterSettings = Properties.Settings.Default.NotePageSettings.PrinterSettings;
+                    Properties.Settings.Default.NotePageSettings.PrinterSettings = new PrinterSettings();
                 }
                 else
                 {
@@ -247,6 +247,9 @@ namespace Organizer
                     return DialogResult.None;
                 }
             }
+
+            pageSetupDialog.PageSettings = Properties.Settings.Default.NotePageSettings;
+            pageSetupDialog.PrinterSettings = Properties.Settings.Default.NotePageSettings.PrinterSettings;
 
             DialogResult res = pageSetupDialog.ShowDialog();
 

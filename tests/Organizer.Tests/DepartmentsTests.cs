@@ -106,6 +106,13 @@ namespace Organizer.Tests
                     Assert.Equal(new[] { sales.ToString() }, Field<UITab>(main, "departmentsTab").TabPages.Select(p => p.Key));
                     Assert.True(Field<Schedule>(main, "schedule").Owners[employee].Visible);
                 }
+
+                // edited after the form moved on from another employee, it is no duplicate of itself
+                form = new EmployeeForm(existing.EmployeeID);
+                form.Show();
+                Field<BindingSource>(form, "employeesBindingSource").MoveNext();
+                Assert.Empty(Dialogs.Answer(() => Call(form, "SaveAndClose")));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
             }
         }
 

@@ -78,7 +78,21 @@ namespace Organizer.Tests
                 Assert.Equal(new[] { "Προθεσμία", "Συνάντηση" }, DataSystem.DataSet.Notes.Select(n => n.Note));
                 Assert.Equal(departments, DataSystem.DataSet.Concerns.Where(c => c.NoteID == noteID).Select(c => c.DepartmentID).OrderBy(d => d));
                 using (NoteForm form = new NoteForm(noteID))
+                {
                     Assert.All(Field<TreeView>(form, "departmentsTreeView").Nodes.Cast<TreeNode>(), node => Assert.True(node.Checked));
+
+                    // its page setup opens on the stored printer, and is closed
+                    MainForm.InitPageSettings();
+                    Assert.True(Properties.Settings.Default.NotePageSettings.PrinterSettings.IsValid);
+                    object result = null;
+                    using (Timer timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += delegate { foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) dialog.Close(); };
+                        timer.Start();
+                        result = Call(form, "PageSetup");
+                    }
+                    Assert.Equal(DialogResult.Cancel, result);
+                }
             }
         }
 
