@@ -400,6 +400,7 @@ namespace Organizer
                             {
                                 ContactForm cf = new ContactForm(int.Parse(contactsGrid.GetRow().Cells["ContactID"].Value.ToString()), false);
                                 cf.PreviewContact();
+                                cf.Dispose();
                             }
                         break;
                     case "PrintContact":
@@ -408,6 +409,7 @@ namespace Organizer
                             {
                                 ContactForm cf = new ContactForm(int.Parse(contactsGrid.GetRow().Cells["ContactID"].Value.ToString()), false);
                                 cf.PrintContact();
+                                cf.Dispose();
                             }
                         break;
                     case "SendMail":
@@ -589,10 +591,12 @@ namespace Organizer
                         // appointment, so they expect a selection to exist.
                         CalendarEventForm cef = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
                         cef.PreviewCalendarEvent();
+                        cef.Dispose();
                         break;
                     case "PrintCalendarEvent":
                         CalendarEventForm cef1 = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
                         cef1.PrintCalendarEvent();
+                        cef1.Dispose();
                         break;
                     case "ShowReminder":
                         ShowReminderForm();
@@ -626,10 +630,12 @@ namespace Organizer
                         // fails.
                         DepartmentForm df = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
                         df.PreviewDepartment();
+                        df.Dispose();
                         break;
                     case "PrintDepartment":
                         DepartmentForm df1 = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
                         df1.PrintDepartment();
+                        df1.Dispose();
                         break;
                     case "NewEmployee":
                         NewEmployee();
@@ -637,10 +643,12 @@ namespace Organizer
                     case "PreviewEmployee":
                         EmployeeForm ef = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
                         ef.PreviewEmployee();
+                        ef.Dispose();
                         break;
                     case "PrintEmployee":
                         EmployeeForm ef1 = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
                         ef1.PrintEmployee();
+                        ef1.Dispose();
                         break;
                     #endregion
 
@@ -657,10 +665,12 @@ namespace Organizer
                         // int.
                         NoteForm pnn = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
                         pnn.PreviewNote();
+                        pnn.Dispose();
                         break;
                     case "PrintNote":
                         NoteForm ppn = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
                         ppn.PrintNote();
+                        ppn.Dispose();
                         break;
                     #endregion
                     #endregion

@@ -197,11 +197,13 @@ namespace Organizer
                     case "PreviewContact":
                         ContactForm previewContactForm = new ContactForm(int.Parse(contactsGrid.GetRow().Cells["ContactID"].Value.ToString()), false);
                         previewContactForm.PreviewContact();
+                        previewContactForm.Dispose();
                         break;
                     
                     case "PrintContact":
                         ContactForm printContactForm = new ContactForm(int.Parse(contactsGrid.GetRow().Cells["ContactID"].Value.ToString()), false);
                         printContactForm.PrintContact();
+                        printContactForm.Dispose();
                         break;
                     
                     case "SendMail":
@@ -371,11 +373,13 @@ namespace Organizer
                     case "PreviewCalendarEvent":
                         CalendarEventForm previewCalendarEventForm = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
                         previewCalendarEventForm.PreviewCalendarEvent();
+                        previewCalendarEventForm.Dispose();
                         break;
                     
                     case "PrintCalendarEvent":
                         CalendarEventForm printCalendarEventForm = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
                         printCalendarEventForm.PrintCalendarEvent();
+                        printCalendarEventForm.Dispose();
                         break;
                     
                     case "ShowReminder":
@@ -410,11 +414,13 @@ namespace Organizer
                     case "PreviewDepartment":
                         DepartmentForm previewDepartmentForm = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
                         previewDepartmentForm.PreviewDepartment();
+                        previewDepartmentForm.Dispose();
                         break;
                     
                     case "PrintDepartment":
                         DepartmentForm printDepartmentForm = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
                         printDepartmentForm.PrintDepartment();
+                        printDepartmentForm.Dispose();
                         break;
 
                     case "NewEmployee":
@@ -424,11 +430,13 @@ namespace Organizer
                     case "PreviewEmployee":
                         EmployeeForm previewEmployeeForm = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
                         previewEmployeeForm.PreviewEmployee();
+                        previewEmployeeForm.Dispose();
                         break;
                     
                     case "PrintEmployee":
                         EmployeeForm printEmployeeForm = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
                         printEmployeeForm.PrintEmployee();
+                        printEmployeeForm.Dispose();
                         break;
 
                     #endregion // Departments
@@ -446,11 +454,13 @@ namespace Organizer
                     case "PreviewNote":
                         NoteForm previewNoteForm = new NoteForm((int)notesGrid.GetRow().Cells["NoteID"].Value);
                         previewNoteForm.PreviewNote();
+                        previewNoteForm.Dispose();
                         break;
                     
                     case "PrintNote":
                         NoteForm printNoteForm = new NoteForm((int)notesGrid.GetRow().Cells["NoteID"].Value);
                         printNoteForm.PrintNote();
+                        printNoteForm.Dispose();
                         break;
                     #endregion // Notes
                 }
@@ -712,7 +722,7 @@ namespace Organizer
                     // Departments Tab
                     departmentsTab.Dock = Properties.Settings.Default.DepartmentsTabPosition;
                     departmentsTab.TabStripAlignment = Properties.Settings.Default.DepartmentsTabPosition == DockStyle.Top ? TabStripAlignment.Top : TabStripAlignment.Bottom;
-                    departmentsTab.Visible = !Properties.Settings.Default.HideUniqueDepartmentTab || !(DataSystem.DataSet.Departments.Count == 1);
+                    departmentsTab.Visible = !Properties.Settings.Default.HideUniqueDepartmentTab || !(departmentsTab.TabPages.Count == 1);
 
                     // Owners Header
                     if (schedule.Owners.Count == 1)
@@ -726,6 +736,7 @@ namespace Organizer
                 }
                 else
                 {
+                    Form.Dispose();
                     DataSystem.DataSet.CalendarEventCategories.RejectChanges();
                     DataSystem.DataSet.CalendarEvents.RejectChanges();
                     DataSystem.DataSet.Settings.RejectChanges();

@@ -335,7 +335,7 @@ namespace Organizer
             }
             catch (CaughtedException ex)
             {
-                MessageBox.Show(ex.Message, Resources.GeneralExceptionMessage, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
             }
             catch (Exception ex)
             {
@@ -364,7 +364,7 @@ namespace Organizer
             }
             catch (CaughtedException ex)
             {
-                MessageBox.Show(ex.Message, Resources.GeneralExceptionMessage, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
             }
             catch (Exception ex)
             {
@@ -421,9 +421,11 @@ namespace Organizer
                 // the designer.
                 if (File.Exists(panelsSettingsFile))
                 {
-                    FileStream fs = new FileStream(panelsSettingsFile, FileMode.Open);
-                    panelManager.LoadLayoutFile(fs);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(panelsSettingsFile, FileMode.Open))
+                    {
+                        panelManager.LoadLayoutFile(fs);
+                        fs.Close();
+                    }
                 }
             }
             catch (CaughtedException ex)
@@ -771,10 +773,12 @@ namespace Organizer
                     Cursor.Current = Cursors.WaitCursor;
 
                     // Export data to selected Excel file
-                    FileStream fs = new FileStream(fileDialog.FileName, FileMode.Create);
-                    gridExporter.Export(fs);
-                    fs.Flush();
-                    fs.Close();
+                    using (FileStream fs = new FileStream(fileDialog.FileName, FileMode.Create))
+                    {
+                        gridExporter.Export(fs);
+                        fs.Flush();
+                        fs.Close();
+                    }
                 }
             }
             catch (CaughtedException ex)

@@ -51,9 +51,11 @@ namespace Organizer
                 // When no saved layout exists, the grid keeps its design-time layout.
                 if (File.Exists(layoutFile))
                 {
-                    FileStream fs = new FileStream(layoutFile, FileMode.Open);
-                    contactsGrid.LoadLayoutFile(fs);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(layoutFile, FileMode.Open))
+                    {
+                        contactsGrid.LoadLayoutFile(fs);
+                        fs.Close();
+                    }
                 }
             }
             catch (CaughtedException ex)
@@ -110,7 +112,7 @@ namespace Organizer
             }
             catch (CaughtedException ex)
             {
-                MessageBox.Show(ex.Message, Properties.Resources.GeneralExceptionMessage, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
                 return;
             }
             catch (Exception ex)
@@ -326,9 +328,12 @@ namespace Organizer
                 // and source.
                 pageSetupDialog.AllowOrientation = false;
                 pageSetupDialog.AllowMargins = false;
+                // Settings rebuilt on a default printer that is still not valid (no default printer
+                // chosen) cannot open the dialog.
                 if (!Properties.Settings.Default.PhonesBookletPageSettings.PrinterSettings.IsValid)
                 {
-                    Properties.Settings.Default.PhonesBookletPageSettings = null;
+                    MessageBox.Show(Properties.Resources.InvalidPrinterError, Global.AssemblyTitle);
+                    return DialogResult.None;
                 }
                 pageSetupDialog.PageSettings = Properties.Settings.Default.PhonesBookletPageSettings;
                 pageSetupDialog.PrinterSettings = Properties.Settings.Default.PhonesBookletPageSettings.PrinterSettings;
@@ -707,6 +712,7 @@ namespace Organizer
                     Bitmap bitMap = new Bitmap(originalPhoto);
 
                     e.Row.Cells["ScaledPhoto"].Image = bitMap.GetThumbnailImage(scaledWidth, scaledHeight, abort, IntPtr.Zero);
+                    bitMap.Dispose();
                 }
                 else
                 {

@@ -646,9 +646,10 @@ namespace Organizer {
                 string path = AppDomain.CurrentDomain.BaseDirectory + "CalendarEventsGridSettings.gxl";
                 // A missing file is not an error. The grid keeps its designer layout.
                 if (System.IO.File.Exists(path)) {
-                    System.IO.FileStream filestream = new System.IO.FileStream(path, System.IO.FileMode.Open);
-                    calendarEventsGrid.LoadLayoutFile(filestream);
-                    filestream.Close();
+                    using (System.IO.FileStream filestream = new System.IO.FileStream(path, System.IO.FileMode.Open)) {
+                        calendarEventsGrid.LoadLayoutFile(filestream);
+                        filestream.Close();
+                    }
                 }
             } catch (CaughtedException cex) {
                 MessageBox.Show(cex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
@@ -682,9 +683,10 @@ namespace Organizer {
             try {
                 string path = AppDomain.CurrentDomain.BaseDirectory + "ScheduleSettings.scl";
                 if (System.IO.File.Exists(path)) {
-                    System.IO.FileStream filestream = new System.IO.FileStream(path, System.IO.FileMode.Open);
-                    schedule.LoadLayoutFile(filestream);
-                    filestream.Close();
+                    using (System.IO.FileStream filestream = new System.IO.FileStream(path, System.IO.FileMode.Open)) {
+                        schedule.LoadLayoutFile(filestream);
+                        filestream.Close();
+                    }
                 }
             } catch (CaughtedException cex) {
                 MessageBox.Show(cex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);

@@ -118,6 +118,7 @@ namespace Organizer
                 // A null ID opens the form for a new note.
                 NoteForm noteForm = new NoteForm(null);
                 noteForm.ShowDialog(this);
+                noteForm.Dispose();
             }
             catch (CaughtedException ex)
             {
@@ -138,6 +139,7 @@ namespace Organizer
             {
                 NoteForm noteForm = new NoteForm(noteID);
                 noteForm.ShowDialog(this);
+                noteForm.Dispose();
             }
             catch (CaughtedException ex)
             {
@@ -244,9 +246,11 @@ namespace Organizer
                 // With no saved file, the layout the grid already has is kept.
                 if (File.Exists(layoutFile))
                 {
-                    FileStream dataStream = new FileStream(layoutFile, FileMode.Open);
-                    notesGrid.LoadLayoutFile(dataStream);
-                    dataStream.Close();
+                    using (FileStream dataStream = new FileStream(layoutFile, FileMode.Open))
+                    {
+                        notesGrid.LoadLayoutFile(dataStream);
+                        dataStream.Close();
+                    }
                 }
             }
             catch (CaughtedException ex)
@@ -321,7 +325,7 @@ namespace Organizer
             }
             catch (CaughtedException ex)
             {
-                MessageBox.Show(ex.Message, Properties.Resources.GeneralExceptionMessage, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
                 return;
             }
             catch (Exception ex)
@@ -670,9 +674,11 @@ namespace Organizer
                 string layoutFile = AppDomain.CurrentDomain.BaseDirectory + "DepartmentsEmployeesGridSettings.gxl";
                 if (File.Exists(layoutFile))
                 {
-                    FileStream dataStream = new FileStream(layoutFile, FileMode.Open);
-                    departmentsEmployeesGrid.LoadLayoutFile(dataStream);
-                    dataStream.Close();
+                    using (FileStream dataStream = new FileStream(layoutFile, FileMode.Open))
+                    {
+                        departmentsEmployeesGrid.LoadLayoutFile(dataStream);
+                        dataStream.Close();
+                    }
                 }
             }
             catch (CaughtedException ex)
@@ -754,7 +760,7 @@ namespace Organizer
             }
             catch (CaughtedException ex)
             {
-                MessageBox.Show(ex.Message, Properties.Resources.GeneralExceptionMessage, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
                 return;
             }
             catch (Exception ex)
@@ -854,6 +860,7 @@ namespace Organizer
                         // The thumbnail is made from a Bitmap copy of the cell value.
                         Bitmap bmpImage = new System.Drawing.Bitmap(image);
                         e.Row.Cells["ScaledPhoto"].Image = (Image)bmpImage.GetThumbnailImage(percentWidth, percentHeight, imgCallback, IntPtr.Zero);
+                        bmpImage.Dispose();
                     }
                     else
                     {

@@ -312,7 +312,7 @@ namespace Organizer
 
                 // Recomputed after the tabs are filled. A lone department tab can be hidden by a
                 // setting, but it still supplies departmentID.
-                departmentsTab.Visible = !Settings.Default.HideUniqueDepartmentTab || (DataSystem.DataSet.Departments.Count != 1);
+                departmentsTab.Visible = !Settings.Default.HideUniqueDepartmentTab || (departmentsTab.TabPages.Count != 1);
 
                 // Owners are created for every employee who has a calendar, in every department.
                 // SetOwners then only toggles their visibility, so switching tabs needs no
@@ -791,9 +791,11 @@ namespace Organizer
                 // With no saved layout file, the grid keeps its designed layout.
                 if (System.IO.File.Exists(BaseDirectory))
                 {
-                    System.IO.FileStream myFileStream = new System.IO.FileStream(BaseDirectory, System.IO.FileMode.Open);
-                    departmentNotesGrid.LoadLayoutFile(myFileStream);
-                    myFileStream.Close();
+                    using (System.IO.FileStream myFileStream = new System.IO.FileStream(BaseDirectory, System.IO.FileMode.Open))
+                    {
+                        departmentNotesGrid.LoadLayoutFile(myFileStream);
+                        myFileStream.Close();
+                    }
                 }
             }
             catch (CaughtedException cex)

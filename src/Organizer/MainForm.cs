@@ -471,11 +471,10 @@ namespace Organizer
         /// </summary>
         public static void InitPageSettings()
         {
-            // A single PageSettings object is built here and the same reference is stored in every
-            // setting that is still null. In this run, a change to the margins of one such setting
-            // shows in all the others that were filled here, until the settings are reloaded from
-            // disk. It is built from new PrinterSettings(), so it starts from the default
-            // printer's page values.
+            // A single PageSettings object is built here and a copy of it is stored in every
+            // setting that is still null, so a change to the margins of one such setting leaves
+            // the others as they are. It is built from new PrinterSettings(), so it starts from
+            // the default printer's page values.
             PageSettings pageSettings = new PageSettings(new PrinterSettings());
             // Margins are in hundredths of an inch, so 50 on each side gives a half-inch border.
             // On a 850 x 1100 Letter page this leaves a printable area of 750 x 1000.
@@ -486,13 +485,13 @@ namespace Organizer
             // CalendarEvent and Calendar.
             if(Organizer.Properties.Settings.Default.ContactsPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.ContactsPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.ContactsPageSettings = (PageSettings)pageSettings.Clone();
             }
             // Only this branch reads the calendar print time settings, and only when
             // CalendarPageSettings was still null.
             if (Organizer.Properties.Settings.Default.CalendarPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.CalendarPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.CalendarPageSettings = (PageSettings)pageSettings.Clone();
 
                 float dailyStartTime = Organizer.Properties.Settings.Default.CalendarPrintDailyStartTime;
                 float dailyEndTime = Organizer.Properties.Settings.Default.CalendarPrintDailyEndTime;
@@ -501,39 +500,39 @@ namespace Organizer
             }
             if (Organizer.Properties.Settings.Default.NotesPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.NotesPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.NotesPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.DepartmentsEmployeesPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.DepartmentsEmployeesPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.DepartmentsEmployeesPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.ContactPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.ContactPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.ContactPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.CalendarEventPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.CalendarEventPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.CalendarEventPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.NotePageSettings == null)
             {
-                Organizer.Properties.Settings.Default.NotePageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.NotePageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.PhonesBookletPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.PhonesBookletPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.PhonesBookletPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.ContactsLabelsPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.ContactsLabelsPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.ContactsLabelsPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.DepartmentPageSettings == null)
             {
-                Organizer.Properties.Settings.Default.DepartmentPageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.DepartmentPageSettings = (PageSettings)pageSettings.Clone();
             }
             if (Organizer.Properties.Settings.Default.EmployeePageSettings == null)
             {
-                Organizer.Properties.Settings.Default.EmployeePageSettings = pageSettings;
+                Organizer.Properties.Settings.Default.EmployeePageSettings = (PageSettings)pageSettings.Clone();
             }
 
             // Save runs every time, even when no setting was null, so this method always writes
