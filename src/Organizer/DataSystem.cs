@@ -164,11 +164,7 @@ namespace Organizer {
             OrganizerDataSet.ContactFilesRow[] addedContactFileRows = (OrganizerDataSet.ContactFilesRow[])dataSet.ContactFiles.Select("", "", DataViewRowState.Added);
             OrganizerDataSet.ContactFilesRow[] modifiedContactFileRows = (OrganizerDataSet.ContactFilesRow[])dataSet.ContactFiles.Select("", "", DataViewRowState.ModifiedCurrent);
 
-            OrganizerDataSet.DepartmentsRow[] deletedDepartmentRows = (OrganizerDataSet.DepartmentsRow[])dataSet.Departments.Select("", "", DataViewRowState.Deleted);
-
             OrganizerDataSet.CalendarEventCategoriesRow[] deletedCategoryRows = (OrganizerDataSet.CalendarEventCategoriesRow[])dataSet.CalendarEventCategories.Select("", "", DataViewRowState.Deleted);
-
-            OrganizerDataSet.NotesRow[] deletedNoteRows = (OrganizerDataSet.NotesRow[])dataSet.Notes.Select("", "", DataViewRowState.Deleted);
 
             connection.Open();
             // The transaction is kept in a static field so the catch blocks can roll it back.
