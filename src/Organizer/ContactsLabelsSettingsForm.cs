@@ -273,7 +273,7 @@ namespace Organizer
             this.labelsProductCmbBox.Size = new System.Drawing.Size(469, 22);
             this.labelsProductCmbBox.TabIndex = 1;
             this.labelsProductCmbBox.ValueMember = "Code";
-            this.labelsProductCmbBox.ValueChanged += new System.EventHandler(this.labelsProductΑΑCmbBox_ValueChanged);
+            this.labelsProductCmbBox.ValueChanged += new System.EventHandler(this.labelsProductCmbBox_ValueChanged);
             // 
             // editCustomLabelBtn
             // 
@@ -450,7 +450,7 @@ namespace Organizer
             }
         }
 
-        private void labelsProductΑΑCmbBox_ValueChanged(object sender, System.EventArgs e)
+        private void labelsProductCmbBox_ValueChanged(object sender, System.EventArgs e)
         {
             try
             {

@@ -116,7 +116,7 @@ namespace Organizer
         }
         #endregion // Constructors
 
-        #region Event Hendlers
+        #region Event Handlers
         private void EmployeeForm_Load(object sender, EventArgs e)
         {
             // These are captured in Load, after the constructor has positioned the binding source,
@@ -518,7 +518,7 @@ namespace Organizer
                 ExceptionHandler.RecordException(this.Name, "EmployeeForm_FormClosing", exc);
             }
         }
-        #endregion // Event Hendlers
+        #endregion // Event Handlers
 
         #region Photo
         /// <summary>

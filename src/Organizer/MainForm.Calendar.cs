@@ -783,7 +783,7 @@ namespace Organizer
             }
         }
 
-        private void LoadDeparmtentNotesGridLayout()
+        private void LoadDepartmentNotesGridLayout()
         {
             try
             {
@@ -806,7 +806,7 @@ namespace Organizer
             {
                 MessageBox.Show(Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
 
-                ExceptionHandler.RecordException(Name, "LoadDeparmtentNotesGridLayout", ex);
+                ExceptionHandler.RecordException(Name, "LoadDepartmentNotesGridLayout", ex);
             }
         }
 

@@ -323,7 +323,7 @@ namespace Organizer
             this.editDataCmd = new Janus.Windows.UI.CommandBars.UICommand("EditData");
             this.deleteDataCmd = new Janus.Windows.UI.CommandBars.UICommand("DeleteData");
             this.editDepartmentNoteCmd = new Janus.Windows.UI.CommandBars.UICommand("EditDepartmentNote");
-            this.deleteDeparmentNoteCmd = new Janus.Windows.UI.CommandBars.UICommand("DeleteDepartmentNote");
+            this.deleteDepartmentNoteCmd = new Janus.Windows.UI.CommandBars.UICommand("DeleteDepartmentNote");
             this.copyCalendarEventCmd = new Janus.Windows.UI.CommandBars.UICommand("CopyCalendarEvent");
             this.pasteCalendarEventCmd = new Janus.Windows.UI.CommandBars.UICommand("PasteCalendarEvent");
             this.editColumnsCmd = new Janus.Windows.UI.CommandBars.UICommand("EditColumns");
@@ -390,7 +390,7 @@ namespace Organizer
             this.newCmdT = new Janus.Windows.UI.CommandBars.UICommand("New");
             this.newContactCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.newCalendarEventCommand = new Janus.Windows.Ribbon.ButtonCommand();
-            this.newDeparmentnCommand = new Janus.Windows.Ribbon.ButtonCommand();
+            this.newDepartmentCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.newEmployeeCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.newNoteCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.editDataCommand = new Janus.Windows.Ribbon.ButtonCommand();
@@ -412,7 +412,7 @@ namespace Organizer
             this.changeDatabaseCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.settingsCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.helpCommand = new Janus.Windows.Ribbon.ButtonCommand();
-            this.quichHelpCommand = new Janus.Windows.Ribbon.ButtonCommand();
+            this.quickHelpCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.aboutAppCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.exitCommand = new Janus.Windows.Ribbon.ButtonCommand();
             this.dayViewCommand = new Janus.Windows.Ribbon.ButtonCommand();
@@ -667,7 +667,7 @@ namespace Organizer
             this.editDataCmd,
             this.deleteDataCmd,
             this.editDepartmentNoteCmd,
-            this.deleteDeparmentNoteCmd,
+            this.deleteDepartmentNoteCmd,
             this.copyCalendarEventCmd,
             this.pasteCalendarEventCmd,
             this.editColumnsCmd,
@@ -938,11 +938,11 @@ namespace Organizer
             this.editDepartmentNoteCmd.Name = "editDepartmentNoteCmd";
             this.editDepartmentNoteCmd.Text = "Επεξεργασία σημείωσης τμήματος";
             // 
-            // deleteDeparmentNoteCmd
+            // deleteDepartmentNoteCmd
             // 
-            this.deleteDeparmentNoteCmd.Key = "DeleteDepartmentNote";
-            this.deleteDeparmentNoteCmd.Name = "deleteDeparmentNoteCmd";
-            this.deleteDeparmentNoteCmd.Text = "Διαγραφή σημείωσης τμήματος";
+            this.deleteDepartmentNoteCmd.Key = "DeleteDepartmentNote";
+            this.deleteDepartmentNoteCmd.Name = "deleteDepartmentNoteCmd";
+            this.deleteDepartmentNoteCmd.Text = "Διαγραφή σημείωσης τμήματος";
             // 
             // copyCalendarEventCmd
             // 
@@ -2234,7 +2234,7 @@ namespace Organizer
             this.newEditRibbonGroup.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] {
             this.newContactCommand,
             this.newCalendarEventCommand,
-            this.newDeparmentnCommand,
+            this.newDepartmentCommand,
             this.newEmployeeCommand,
             this.newNoteCommand,
             this.editDataCommand,
@@ -2264,7 +2264,7 @@ namespace Organizer
             this.changeDatabaseCommand,
             this.settingsCommand,
             this.helpCommand,
-            this.quichHelpCommand,
+            this.quickHelpCommand,
             this.aboutAppCommand,
             this.exitCommand});
             this.dataRibbonGroup.Key = "Data";
@@ -2334,11 +2334,11 @@ namespace Organizer
             this.newCalendarEventCommand.Name = "newCalendarEventCommand";
             this.newCalendarEventCommand.Text = "Νέο συμβάν";
             // 
-            // newDeparmentnCommand
+            // newDepartmentCommand
             // 
-            this.newDeparmentnCommand.Key = "NewDepartment";
-            this.newDeparmentnCommand.Name = "newDeparmentnCommand";
-            this.newDeparmentnCommand.Text = "Νέο τμήμα";
+            this.newDepartmentCommand.Key = "NewDepartment";
+            this.newDepartmentCommand.Name = "newDepartmentCommand";
+            this.newDepartmentCommand.Text = "Νέο τμήμα";
             // 
             // newEmployeeCommand
             // 
@@ -2474,11 +2474,11 @@ namespace Organizer
             this.helpCommand.Name = "helpCommand";
             this.helpCommand.Text = "Βοήθεια";
             // 
-            // quichHelpCommand
+            // quickHelpCommand
             // 
-            this.quichHelpCommand.Key = "QuickHelp";
-            this.quichHelpCommand.Name = "quichHelpCommand";
-            this.quichHelpCommand.Text = "Γρήγορη βοήθεια";
+            this.quickHelpCommand.Key = "QuickHelp";
+            this.quickHelpCommand.Name = "quickHelpCommand";
+            this.quickHelpCommand.Text = "Γρήγορη βοήθεια";
             // 
             // aboutAppCommand
             // 

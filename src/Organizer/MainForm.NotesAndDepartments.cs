@@ -498,11 +498,11 @@ namespace Organizer
         /// <summary>
         /// The tabs are rebuilt only on OK, as for employees.
         /// </summary>
-        private void EditDepartment(int deparmentID)
+        private void EditDepartment(int departmentID)
         {
             try
             {
-                DepartmentForm departmentForm = new DepartmentForm(deparmentID);
+                DepartmentForm departmentForm = new DepartmentForm(departmentID);
                 if (departmentForm.ShowDialog(this) == DialogResult.OK)
                 {
                     SetDepartmentsTabs();
@@ -722,7 +722,7 @@ namespace Organizer
             }
         }
 
-        private void PrepareDepartmensEmployeesReport()
+        private void PrepareDepartmentsEmployeesReport()
         {
             try
             {
@@ -744,7 +744,7 @@ namespace Organizer
             }
             catch (Exception ex)
             {
-                ExceptionHandler.RecordException(this.Name, "PrepareDepartmensEmployeesReport", ex);
+                ExceptionHandler.RecordException(this.Name, "PrepareDepartmentsEmployeesReport", ex);
                 throw new Exception(Properties.Resources.GeneralExceptionMessage);
             }
         }
@@ -755,7 +755,7 @@ namespace Organizer
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                PrepareDepartmensEmployeesReport();
+                PrepareDepartmentsEmployeesReport();
                 Global.PreviewDocument(gridEXPrintDocument);
             }
             catch (CaughtedException ex)
@@ -799,7 +799,7 @@ namespace Organizer
                         Properties.Settings.Default.DepartmentsEmployeesPageSettings.PaperSource = printDialog.PrinterSettings.DefaultPageSettings.PaperSource;
                         Properties.Settings.Default.DepartmentsEmployeesPageSettings.Color = printDialog.PrinterSettings.DefaultPageSettings.Color;
 
-                        PrepareDepartmensEmployeesReport();
+                        PrepareDepartmentsEmployeesReport();
                         Global.PrintDocument(gridEXPrintDocument);
                     }
                 }

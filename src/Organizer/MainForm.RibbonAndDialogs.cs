@@ -388,7 +388,7 @@ namespace Organizer
 
                     #endregion // Calendar
 
-                    #region Anouncements
+                    #region Announcements
 
                     case "EditDepartmentNote":
                         EditNote(int.Parse(departmentNotesGrid.GetRow().Cells["NoteID"].Text));
@@ -399,7 +399,7 @@ namespace Organizer
                         break;
 
 
-                    #endregion // Anouncements
+                    #endregion // Announcements
 
                     #region Departments
                     

@@ -230,7 +230,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 // Editing a department note needs exactly one selected note, deleting accepts one
                 // or more.
                 editDepartmentNoteCmd.Enabled = !calendarPanel.Closed && departmentNotesGrid.SelectedItems.Count == 1 ? InheritableBoolean.True : InheritableBoolean.False;
-                deleteDeparmentNoteCmd.Enabled = !calendarPanel.Closed && departmentNotesGrid.SelectedItems.Count > 0 ? InheritableBoolean.True : InheritableBoolean.False;
+                deleteDepartmentNoteCmd.Enabled = !calendarPanel.Closed && departmentNotesGrid.SelectedItems.Count > 0 ? InheritableBoolean.True : InheritableBoolean.False;
 
                 // Both groups are hidden while the search panel is visible, which overrides the
                 // visibility set earlier.

@@ -211,7 +211,7 @@ namespace Organizer
         private System.Windows.Forms.LinkLabel howToCreateNewEmployeeLnk;
         private System.Windows.Forms.LinkLabel linkLabel2;
         private Janus.Windows.UI.CommandBars.UICommand editDepartmentNoteCmd;
-        private Janus.Windows.UI.CommandBars.UICommand deleteDeparmentNoteCmd;
+        private Janus.Windows.UI.CommandBars.UICommand deleteDepartmentNoteCmd;
         private Janus.Windows.UI.CommandBars.UIContextMenu departmentNoteCtxMenu;
         private Janus.Windows.UI.CommandBars.UICommand helpContentsCmd;
         private System.Windows.Forms.LinkLabel howToSetMultiuserLnk;
@@ -231,7 +231,7 @@ namespace Organizer
         private Janus.Windows.Ribbon.RibbonTab scheduleRibbonTab;
         private Janus.Windows.Ribbon.RibbonGroup scheduleViewRibbonGroup;
         private Janus.Windows.Ribbon.ButtonCommand dayViewCommand;
-        private Janus.Windows.Ribbon.ButtonCommand newDeparmentnCommand;
+        private Janus.Windows.Ribbon.ButtonCommand newDepartmentCommand;
         private Janus.Windows.Ribbon.ButtonCommand newEmployeeCommand;
         private Janus.Windows.Ribbon.ButtonCommand newNoteCommand;
         private Janus.Windows.Ribbon.ButtonCommand editDataCommand;
@@ -257,7 +257,7 @@ namespace Organizer
         private Janus.Windows.Ribbon.RibbonContextMenu contactsCtxMenu;
         private Janus.Windows.Ribbon.ButtonCommand editContactCommand;
         private Janus.Windows.Ribbon.ButtonCommand helpCommand;
-        private Janus.Windows.Ribbon.ButtonCommand quichHelpCommand;
+        private Janus.Windows.Ribbon.ButtonCommand quickHelpCommand;
         private Janus.Windows.Ribbon.RibbonGroup exportRibbonGroup;
         private Janus.Windows.Ribbon.ButtonCommand previewCommand;
         private Janus.Windows.Ribbon.ButtonCommand printCommand;
@@ -411,7 +411,7 @@ namespace Organizer
                 LoadContactsGridLayout();
                 LoadNotesGridLayout();
                 LoadPanelsLayout();
-                LoadDeparmtentNotesGridLayout();
+                LoadDepartmentNotesGridLayout();
 
                 // Each DataMember names a table in DataSystem.DataSet. A name with no matching
                 // table makes the binding fail when it is set, and the catch below turns that
