@@ -424,24 +424,24 @@ namespace Organizer
 				while (tmpStr.Length < 15)
 					tmpStr = tmpStr.Insert(0, "0");
 
-				string isHundredsForMillions, isTensForMillions, isUnitsForMillions;
-				string isHundredsForThousands;
-				string isCents;
+				string billionsGroup, millionsGroup, thousandsGroup;
+				string unitsGroup;
+				string centsGroup;
 
 				// Splits into 3-digit groups, highest first. For "000000001234,50" the groups are
 				// "000", "000", "001", "234", and the cents are "50". Index 12, the comma, is
 				// skipped.
-				isHundredsForMillions = tmpStr.Substring(0, 3);
-				isTensForMillions = tmpStr.Substring(3, 3);
-				isUnitsForMillions = tmpStr.Substring(6, 3);
-				isHundredsForThousands = tmpStr.Substring(9, 3);
-				isCents = tmpStr.Substring(13, 2);
+				billionsGroup = tmpStr.Substring(0, 3);
+				millionsGroup = tmpStr.Substring(3, 3);
+				thousandsGroup = tmpStr.Substring(6, 3);
+				unitsGroup = tmpStr.Substring(9, 3);
+				centsGroup = tmpStr.Substring(13, 2);
 
 				tmpStr = "";
 				// Each group starts with a leading space; the double spaces this leaves are
 				// collapsed further down.
-				tmpStr = tmpStr + " " + Global.ConvertHundredsHe(isHundredsForMillions[0]);
-				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(isHundredsForMillions.Substring(1, 2));
+				tmpStr = tmpStr + " " + Global.ConvertHundredsHe(billionsGroup[0]);
+				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(billionsGroup.Substring(1, 2));
 				// The group word is added only when the group produced text, so an all-zero group
 				// adds nothing.
 				if (tmpStr.Trim() != "")
@@ -449,8 +449,8 @@ namespace Organizer
 				returnStr = returnStr + tmpStr;
 
 				tmpStr = "";
-				tmpStr = tmpStr + " " + Global.ConvertHundredsHe(isTensForMillions[0]);
-				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(isTensForMillions.Substring(1, 2));
+				tmpStr = tmpStr + " " + Global.ConvertHundredsHe(millionsGroup[0]);
+				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(millionsGroup.Substring(1, 2));
 				if ((tmpStr.Trim() != ""))
 				{
 					tmpStr = tmpStr + " ΕΚΑΤΟΜΥΡΙΑ";
@@ -460,12 +460,12 @@ namespace Organizer
 				tmpStr = "";
 				// A thousands group of exactly "001" is written as the single word ΧΙΛΙΑ and not
 				// as a count followed by ΧΙΛΙΑΔΕΣ.
-				if (isUnitsForMillions != "001")
+				if (thousandsGroup != "001")
 				{
 					// The thousands group uses the "She" word forms so the number agrees with
 					// ΧΙΛΙΑΔΕΣ; the other groups use the "He" forms.
-					tmpStr = tmpStr + " " + Global.ConvertHundredsShe(isUnitsForMillions[0]);
-					tmpStr = tmpStr + " " + Global.ConvertDecadesShe(isUnitsForMillions.Substring(1, 2));
+					tmpStr = tmpStr + " " + Global.ConvertHundredsShe(thousandsGroup[0]);
+					tmpStr = tmpStr + " " + Global.ConvertDecadesShe(thousandsGroup.Substring(1, 2));
 
 					if (tmpStr.Trim() != "")
 						tmpStr = tmpStr + " ΧΙΛΙΑΔΕΣ";
@@ -479,8 +479,8 @@ namespace Organizer
 
 
 				tmpStr = "";
-				tmpStr = tmpStr + " " + Global.ConvertHundredsHe(isHundredsForThousands[0]);
-				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(isHundredsForThousands.Substring(1, 2));
+				tmpStr = tmpStr + " " + Global.ConvertHundredsHe(unitsGroup[0]);
+				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(unitsGroup.Substring(1, 2));
 				if (tmpStr.Trim() != "")
 				{
 					tmpStr = tmpStr + " ";
@@ -488,7 +488,7 @@ namespace Organizer
 				returnStr = returnStr + tmpStr;
 				// ΕΥΡΩ is added only when some integer group is non-zero, so an amount under one
 				// euro names only the cents.
-				if (isHundredsForMillions != "000" || isTensForMillions != "000" || isUnitsForMillions != "000" || isHundredsForThousands != "000")
+				if (billionsGroup != "000" || millionsGroup != "000" || thousandsGroup != "000" || unitsGroup != "000")
 				{
 					returnStr = returnStr + " ΕΥΡΩ";
 				}
@@ -497,7 +497,7 @@ namespace Organizer
 				tmpStr = "";
 				// Both cent digits go through the same tens-and-units conversion, so "50" gives
 				// ΠΕΝΗΝΤΑ and "00" gives nothing, which leaves out the cents clause.
-				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(isCents);
+				tmpStr = tmpStr + " " + Global.ConvertDecadesHe(centsGroup);
 				if (tmpStr.Trim() != "")
 				{
 					tmpStr = " ΚΑΙ " + tmpStr + " ΛΕΠΤΑ";
@@ -516,7 +516,7 @@ namespace Organizer
 				returnStr = returnStr.Replace("ΕΚΑΤΟΝ ΕΥΡΩ", "ΕΚΑΤΟ ΕΥΡΩ");
 				// With no euro part the text starts with "ΚΑΙ", which is removed. For 0.50 the
 				// result is "ΠΕΝΗΝΤΑ ΛΕΠΤΑ" with surrounding spaces.
-				if (returnStr.TrimStart(new char[] { }).StartsWith("ΚΑΙ", StringComparison.Ordinal))
+				if (returnStr.TrimStart().StartsWith("ΚΑΙ", StringComparison.Ordinal))
 					returnStr = returnStr.Replace("ΚΑΙ", "");
 			}
 			catch (CaughtedException eCaughed)
@@ -854,7 +854,7 @@ namespace Organizer
 		/// </summary>
 		public static string GetRecurrenceInfoText(RecurrencePattern pattern)
 		{
-			string tempText = "Συμβαίνει κάθε ";
+			string recurrenceText = "Συμβαίνει κάθε ";
 			switch (pattern.RecurrenceType)
 			{
 				case RecurrenceType.Daily:
@@ -862,53 +862,53 @@ namespace Organizer
 					{
 						case DailyRecurrenceMode.Interval:
 							if (pattern.Interval == 1)
-								tempText = tempText + "ημέρα";
+								recurrenceText = recurrenceText + "ημέρα";
 							else
-								tempText = tempText + pattern.Interval.ToString() + " ημέρες";
+								recurrenceText = recurrenceText + pattern.Interval.ToString() + " ημέρες";
 							break;
 						case DailyRecurrenceMode.WeekDay:
-							tempText = tempText + "καθημερινή";
+							recurrenceText = recurrenceText + "καθημερινή";
 							break;
 						case DailyRecurrenceMode.WeekendDay:
-							tempText = tempText + "Σαββατοκύριακο";
+							recurrenceText = recurrenceText + "Σαββατοκύριακο";
 							break;
 					}
 					break;
 				case RecurrenceType.Weekly:
 					// The "every N weeks" prefix is used only for intervals above one.
 					if (pattern.Interval > 1)
-						tempText = tempText + pattern.Interval.ToString() + " εβδομάδες, ";
-					tempText = tempText + GetDayOfWeekText(pattern.DayOfWeek);
+						recurrenceText = recurrenceText + pattern.Interval.ToString() + " εβδομάδες, ";
+					recurrenceText = recurrenceText + GetDayOfWeekText(pattern.DayOfWeek);
 					break;
 				case RecurrenceType.Monthly:
 					// An interval of 0 or 1 is worded as every month.
 					if (pattern.Interval <= 1)
-						tempText = tempText + "ημέρα " + pattern.DayOfMonth.ToString() + " του κάθε μήνα";
+						recurrenceText = recurrenceText + "ημέρα " + pattern.DayOfMonth.ToString() + " του κάθε μήνα";
 					else
-						tempText = tempText + "ημέρα " + pattern.DayOfMonth.ToString() + " κάθε " + pattern.Interval.ToString() + " μήνες";
+						recurrenceText = recurrenceText + "ημέρα " + pattern.DayOfMonth.ToString() + " κάθε " + pattern.Interval.ToString() + " μήνες";
 					break;
 				case RecurrenceType.MonthNth:
-					tempText = tempText + pattern.OccurrenceInMonth.ToString() + " " + GetDayOfWeekText(pattern.DayOfWeek);
+					recurrenceText = recurrenceText + pattern.OccurrenceInMonth.ToString() + " " + GetDayOfWeekText(pattern.DayOfWeek);
 					if (pattern.Interval <= 1)
-						tempText = tempText + " του κάθε μήνα";
+						recurrenceText = recurrenceText + " του κάθε μήνα";
 					else
-						tempText = tempText + " κάθε " + pattern.Interval.ToString() + " μήνες";
+						recurrenceText = recurrenceText + " κάθε " + pattern.Interval.ToString() + " μήνες";
 					break;
 				case RecurrenceType.Yearly:
-					tempText = tempText + DateTimeFormatInfo.CurrentInfo.GetMonthName(pattern.MonthOfYear) + " " + pattern.DayOfMonth.ToString();
+					recurrenceText = recurrenceText + DateTimeFormatInfo.CurrentInfo.GetMonthName(pattern.MonthOfYear) + " " + pattern.DayOfMonth.ToString();
 					break;
 				case RecurrenceType.YearNth:
-					tempText = tempText + pattern.OccurrenceInMonth.ToString() + " " + GetDayOfWeekText(pattern.DayOfWeek);
-					tempText = tempText + " από " + DateTimeFormatInfo.CurrentInfo.GetMonthName(pattern.MonthOfYear);
+					recurrenceText = recurrenceText + pattern.OccurrenceInMonth.ToString() + " " + GetDayOfWeekText(pattern.DayOfWeek);
+					recurrenceText = recurrenceText + " από " + DateTimeFormatInfo.CurrentInfo.GetMonthName(pattern.MonthOfYear);
 					break;
 			}
-			tempText = tempText + " ενεργό " + pattern.PatternStartDate.ToShortDateString();
+			recurrenceText = recurrenceText + " ενεργό " + pattern.PatternStartDate.ToShortDateString();
 			// StartTime and EndTime are offsets from midnight; adding them to today only serves to
 			// format them as times of day.
 			DateTime startDate = DateTime.Today.Add(pattern.StartTime);
 			DateTime endDate = DateTime.Today.Add(pattern.EndTime);
-			tempText = tempText + " από " + startDate.ToShortTimeString() + " ως " + endDate.ToShortTimeString();
-			return tempText;
+			recurrenceText = recurrenceText + " από " + startDate.ToShortTimeString() + " ως " + endDate.ToShortTimeString();
+			return recurrenceText;
 		}
 
 		#region Theme Procedures

@@ -480,9 +480,9 @@ namespace Organizer
                     // The start is the date under the cursor plus the time slot under the cursor.
                     // The length is one schedule interval, so with MinuteInterval 30 a drop at
                     // 10:00 makes 10:00 to 10:30.
-                    DateTime formDateTime = schedule.GetDateAt() + schedule.GetTimeAt();
-                    TimeSpan toTime = new TimeSpan(0, schedule.MinuteInterval, 0);
-                    ScheduleAppointment newSchedulerAppointment = new ScheduleAppointment(formDateTime, formDateTime.Add(toTime));
+                    DateTime startTime = schedule.GetDateAt() + schedule.GetTimeAt();
+                    TimeSpan duration = new TimeSpan(0, schedule.MinuteInterval, 0);
+                    ScheduleAppointment newSchedulerAppointment = new ScheduleAppointment(startTime, startTime.Add(duration));
                     // The owner key is the employee ID as text, the same key that
                     // SetDepartmentsTabs gives each owner. That is why it parses back to the
                     // employee ID.
@@ -628,18 +628,18 @@ namespace Organizer
                     }
 
                     OrganizerDataSet.ConcernsRow concernsRow;
-                    bool performUpdate = false;
+                    bool noteAlreadyLinked = false;
 
                     // The link is looked for first among the rows held in memory and then through
                     // DataSystem.Concerns. A note already linked to this department shows a
                     // message and leaves the data unchanged.
                     if (DataSystem.DataSet.Concerns.Select("NoteID=" + note.NoteID.ToString() + " AND DepartmentID=" + departmentsTab.SelectedTab.Key, "").Length > 0)
-                        performUpdate = true;
+                        noteAlreadyLinked = true;
                     else
                         if (DataSystem.Concerns.CheckDepartmentNoteExistence(int.Parse(departmentsTab.SelectedTab.Key), note.NoteID))
-                            performUpdate = true;
+                            noteAlreadyLinked = true;
 
-                    if (performUpdate)
+                    if (noteAlreadyLinked)
                     {
                         MessageBox.Show(Resources.DepartmentNoteExistsMessage, Global.AssemblyTitle);
                         return;
@@ -787,11 +787,11 @@ namespace Organizer
         {
             try
             {
-                string BaseDirectory = AppDomain.CurrentDomain.BaseDirectory + @"DepartmentNotesGridSettings.gxl";
+                string layoutFile = AppDomain.CurrentDomain.BaseDirectory + @"DepartmentNotesGridSettings.gxl";
                 // With no saved layout file, the grid keeps its designed layout.
-                if (System.IO.File.Exists(BaseDirectory))
+                if (System.IO.File.Exists(layoutFile))
                 {
-                    using (System.IO.FileStream myFileStream = new System.IO.FileStream(BaseDirectory, System.IO.FileMode.Open))
+                    using (System.IO.FileStream myFileStream = new System.IO.FileStream(layoutFile, System.IO.FileMode.Open))
                     {
                         departmentNotesGrid.LoadLayoutFile(myFileStream);
                         myFileStream.Close();

@@ -589,14 +589,14 @@ namespace Organizer
                     case "PreviewCalendarEvent":
                         // Both this and the print command below use the first selected
                         // appointment, so they expect a selection to exist.
-                        CalendarEventForm cef = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
-                        cef.PreviewCalendarEvent();
-                        cef.Dispose();
+                        CalendarEventForm previewCalendarEventForm = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
+                        previewCalendarEventForm.PreviewCalendarEvent();
+                        previewCalendarEventForm.Dispose();
                         break;
                     case "PrintCalendarEvent":
-                        CalendarEventForm cef1 = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
-                        cef1.PrintCalendarEvent();
-                        cef1.Dispose();
+                        CalendarEventForm printCalendarEventForm = new CalendarEventForm(schedule, schedule.SelectedAppointments[0]);
+                        printCalendarEventForm.PrintCalendarEvent();
+                        printCalendarEventForm.Dispose();
                         break;
                     case "ShowReminder":
                         ShowReminderForm();
@@ -628,27 +628,27 @@ namespace Organizer
                         // Department and employee previews read their ID column from the current
                         // row. The row must come from the matching layout, or the column lookup
                         // fails.
-                        DepartmentForm df = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
-                        df.PreviewDepartment();
-                        df.Dispose();
+                        DepartmentForm previewDepartmentForm = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
+                        previewDepartmentForm.PreviewDepartment();
+                        previewDepartmentForm.Dispose();
                         break;
                     case "PrintDepartment":
-                        DepartmentForm df1 = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
-                        df1.PrintDepartment();
-                        df1.Dispose();
+                        DepartmentForm printDepartmentForm = new DepartmentForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["DepartmentID"].Value.ToString()));
+                        printDepartmentForm.PrintDepartment();
+                        printDepartmentForm.Dispose();
                         break;
                     case "NewEmployee":
                         NewEmployee();
                         break;
                     case "PreviewEmployee":
-                        EmployeeForm ef = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
-                        ef.PreviewEmployee();
-                        ef.Dispose();
+                        EmployeeForm previewEmployeeForm = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
+                        previewEmployeeForm.PreviewEmployee();
+                        previewEmployeeForm.Dispose();
                         break;
                     case "PrintEmployee":
-                        EmployeeForm ef1 = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
-                        ef1.PrintEmployee();
-                        ef1.Dispose();
+                        EmployeeForm printEmployeeForm = new EmployeeForm(int.Parse(departmentsEmployeesGrid.GetRow().Cells["EmployeeID"].Value.ToString()));
+                        printEmployeeForm.PrintEmployee();
+                        printEmployeeForm.Dispose();
                         break;
                     #endregion
 
@@ -663,14 +663,14 @@ namespace Organizer
                     case "PreviewNote":
                         // The row's NoteID value is cast directly to int, so the cell must hold an
                         // int.
-                        NoteForm pnn = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
-                        pnn.PreviewNote();
-                        pnn.Dispose();
+                        NoteForm previewNoteForm = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
+                        previewNoteForm.PreviewNote();
+                        previewNoteForm.Dispose();
                         break;
                     case "PrintNote":
-                        NoteForm ppn = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
-                        ppn.PrintNote();
-                        ppn.Dispose();
+                        NoteForm printNoteForm = new NoteForm((int)(notesGrid.GetRow().Cells["NoteID"].Value));
+                        printNoteForm.PrintNote();
+                        printNoteForm.Dispose();
                         break;
                     #endregion
                     #endregion

@@ -841,25 +841,25 @@ namespace Organizer
                     {
                         int imgHeight = image.Height;
                         int imgWidth = image.Width;
-                        int percentWidth = 0;
-                        int percentHeight = 0;
+                        int scaledWidth = 0;
+                        int scaledHeight = 0;
                         // The longer side becomes 100 and the shorter side is scaled in
                         // proportion, using integer division that truncates. Example: 400 by 300
                         // gives 100 by 75, and 300 by 400 gives 75 by 100.
                         if (imgHeight > imgWidth)
                         {
-                            percentWidth = (imgWidth * 100) / imgHeight;
-                            percentHeight = 100;
+                            scaledWidth = (imgWidth * 100) / imgHeight;
+                            scaledHeight = 100;
                         }
                         else
                         {
-                            percentHeight = (imgHeight * 100) / imgWidth;
-                            percentWidth = 100;
+                            scaledHeight = (imgHeight * 100) / imgWidth;
+                            scaledWidth = 100;
                         }
                         Image.GetThumbnailImageAbort imgCallback = new Image.GetThumbnailImageAbort(ThumbnailCallback);
                         // The thumbnail is made from a Bitmap copy of the cell value.
                         Bitmap bmpImage = new System.Drawing.Bitmap(image);
-                        e.Row.Cells["ScaledPhoto"].Image = (Image)bmpImage.GetThumbnailImage(percentWidth, percentHeight, imgCallback, IntPtr.Zero);
+                        e.Row.Cells["ScaledPhoto"].Image = bmpImage.GetThumbnailImage(scaledWidth, scaledHeight, imgCallback, IntPtr.Zero);
                         bmpImage.Dispose();
                     }
                     else
@@ -870,7 +870,7 @@ namespace Organizer
             }
         }
 
-        #endregion Employees
+        #endregion Employees-Departments
 
         /// <summary>
         /// Uses the database ID as the appointment key, so each appointment can be matched to its

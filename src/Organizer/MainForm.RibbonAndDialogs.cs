@@ -336,9 +336,9 @@ namespace Organizer
 
                     case "SearchCalendarEvents":
                         calendarEventPanel.AllowResize = Janus.Windows.UI.InheritableBoolean.False;
-                        Janus.Windows.Ribbon.ButtonCommand searchCalendarEventsCmd = (Janus.Windows.Ribbon.ButtonCommand)e.Command;
-                        mainCalendarPanel.Closed = searchCalendarEventsCmd.Checked;
-                        calendarSearchPanel.Closed = !searchCalendarEventsCmd.Checked;
+                        Janus.Windows.Ribbon.ButtonCommand searchCommand = (Janus.Windows.Ribbon.ButtonCommand)e.Command;
+                        mainCalendarPanel.Closed = searchCommand.Checked;
+                        calendarSearchPanel.Closed = !searchCommand.Checked;
                         calendarSearchPanel.BringToFront();
                         schedule.SelectedAppointments.Clear();
                         ClearCalendarSearch();
@@ -525,21 +525,21 @@ namespace Organizer
                 // Cursors appearence
                 Cursor.Current = Cursors.WaitCursor;
 
-                FolderBrowserDialog browserFolderDialog = new FolderBrowserDialog();
-                browserFolderDialog.Description = Properties.Resources.SelecteNewDatabaseFolder;
-                if (browserFolderDialog.ShowDialog() == DialogResult.OK)
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                folderBrowserDialog.Description = Properties.Resources.SelecteNewDatabaseFolder;
+                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
-                    if (Directory.Exists(browserFolderDialog.SelectedPath))
+                    if (Directory.Exists(folderBrowserDialog.SelectedPath))
                     {
-                        if (File.Exists(browserFolderDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName))
+                        if (File.Exists(folderBrowserDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName))
                         {
                             if (MessageBox.Show(Properties.Resources.NewDatabaseConflictMessage, Global.AssemblyTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                             {
                                 // Cursors appearence
                                 Cursor.Current = Cursors.WaitCursor;
 
-                                File.Copy(AppDomain.CurrentDomain.BaseDirectory + "New" + Properties.Resources.DatabaseFileName, browserFolderDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, true);
-                                File.SetAttributes(browserFolderDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, FileAttributes.Archive);
+                                File.Copy(AppDomain.CurrentDomain.BaseDirectory + "New" + Properties.Resources.DatabaseFileName, folderBrowserDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, true);
+                                File.SetAttributes(folderBrowserDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, FileAttributes.Archive);
                             }
                         }
                         else
@@ -547,11 +547,11 @@ namespace Organizer
                             // Cursors appearence
                             Cursor.Current = Cursors.WaitCursor;
 
-                            File.Copy(AppDomain.CurrentDomain.BaseDirectory + "New" + Properties.Resources.DatabaseFileName, browserFolderDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, true);
-                            File.SetAttributes(browserFolderDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, FileAttributes.Archive);
+                            File.Copy(AppDomain.CurrentDomain.BaseDirectory + "New" + Properties.Resources.DatabaseFileName, folderBrowserDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, true);
+                            File.SetAttributes(folderBrowserDialog.SelectedPath + @"\" + Properties.Resources.DatabaseFileName, FileAttributes.Archive);
                         }
                         // Active database has been overwritten
-                        if (browserFolderDialog.SelectedPath + @"\" == Global.DatabaseFilePath)
+                        if (folderBrowserDialog.SelectedPath + @"\" == Global.DatabaseFilePath)
                         {
                             Global.NeedsRefresh = true;
                         }
@@ -694,21 +694,21 @@ namespace Organizer
         {
             try
             {
-                SettingsForm Form = new SettingsForm(schedule);
+                SettingsForm settingsForm = new SettingsForm(schedule);
 
-                if (Form.ShowDialog() == DialogResult.OK)
+                if (settingsForm.ShowDialog() == DialogResult.OK)
                 {
                     // Cursors appearence
                     Cursor.Current = Cursors.WaitCursor;
 
-                    Form.Dispose();
+                    settingsForm.Dispose();
 
                     // Saving the global settings
                     Properties.Settings.Default.Save();
 
                     DataSystem.DataSet.EnforceConstraints = true;
 
-                    if (Form.RemindersNeedClearing)
+                    if (settingsForm.RemindersNeedClearing)
                     {
                         Global.ClearReminders();
                     }
@@ -736,7 +736,7 @@ namespace Organizer
                 }
                 else
                 {
-                    Form.Dispose();
+                    settingsForm.Dispose();
                     DataSystem.DataSet.CalendarEventCategories.RejectChanges();
                     DataSystem.DataSet.CalendarEvents.RejectChanges();
                     DataSystem.DataSet.Settings.RejectChanges();
@@ -758,14 +758,14 @@ namespace Organizer
         }
 
         /// <summary>
-        /// Shows the aboud form (help)
+        /// Shows the about form (help)
         /// </summary>
         private void ShowAboutForm()
         {
             try
             {
-                AboutForm Form = new AboutForm();
-                Form.ShowDialog();
+                AboutForm aboutForm = new AboutForm();
+                aboutForm.ShowDialog();
 
             }
             catch (CaughtedException ex)
