@@ -40,26 +40,25 @@ namespace Organizer
             labelsDataTable.Columns.Add("Code",typeof(string));
             labelsDataTable.Columns.Add("Information",typeof(string));
 
-            foreach (string path in report.GetReportInfo(AppDomain.CurrentDomain.BaseDirectory + "OrganizerReports.xml"))
+            foreach (string reportName in report.GetReportInfo(AppDomain.CurrentDomain.BaseDirectory + "OrganizerReports.xml"))
             {
-                if (path.Contains("ContactsLabels"))
+                if (reportName.Contains("ContactsLabels"))
                 {
                     C1.C1Report.C1Report c1Report = new C1.C1Report.C1Report();
-                    c1Report.Load(AppDomain.CurrentDomain.BaseDirectory + "OrganizerReports.xml", path);
+                    c1Report.Load(AppDomain.CurrentDomain.BaseDirectory + "OrganizerReports.xml", reportName);
 
                     string labelInfo = c1Report.Tag == null ? "" : c1Report.Tag.ToString();
                     // The code shown in the combo is the layout name with the "ContactsLabels "
                     // prefix removed, so "ContactsLabels Custom" becomes "Custom". The "Custom"
                     // checks and the saved ContactsLabelsReportName both compare against this
                     // stripped form.
-                    labelsDataTable.Rows.Add(new string[] { path.Replace("ContactsLabels ", ""), labelInfo });
+                    labelsDataTable.Rows.Add(new string[] { reportName.Replace("ContactsLabels ", ""), labelInfo });
                 }
             }
 
             labelsProductCmbBox.DataSource = labelsDataTable;
             labelsProductCmbBox.SetDataBinding(labelsDataTable, "Labels");
 
-            int rowCounter = 0;
             foreach (DataRow row in labelsDataTable.Rows)
             {
                 // If no row matches the saved name, the combo is left without a value and nothing
@@ -69,7 +68,6 @@ namespace Organizer
                     labelsProductCmbBox.Value = row["Code"].ToString();
                     break;
                 }
-                rowCounter++;
             }
 
             // The button is enabled only for the "Custom" layout. This covers the initial

@@ -425,7 +425,7 @@ namespace Organizer {
             /// single column.
             /// </summary>
             public static DataTable GetSmallNames() {
-                DataTable firstNames, middleNames, lastNames, fatherNames, smallNames = null;
+                DataTable firstNames, middleNames, employeeFirstNames, fatherNames, smallNames = null;
 
                 try {
                     firstNames = new DataView(dataSet.Contacts, "", "FirstName", DataViewRowState.CurrentRows).ToTable("SmallNames", true, new string[] { "FirstName" });
@@ -434,14 +434,14 @@ namespace Organizer {
                     middleNames = new DataView(dataSet.Contacts, "", "MiddleName", DataViewRowState.CurrentRows).ToTable("SmallNames", true, new string[] { "MiddleName" });
                     middleNames.Columns[0].ColumnName = "SmallName";
 
-                    lastNames = new DataView(dataSet.Employees, "", "FirstName", DataViewRowState.CurrentRows).ToTable("SmallNames", true, new string[] { "FirstName" });
-                    lastNames.Columns[0].ColumnName = "SmallName";
+                    employeeFirstNames = new DataView(dataSet.Employees, "", "FirstName", DataViewRowState.CurrentRows).ToTable("SmallNames", true, new string[] { "FirstName" });
+                    employeeFirstNames.Columns[0].ColumnName = "SmallName";
 
                     fatherNames = new DataView(dataSet.Employees, "", "FatherName", DataViewRowState.CurrentRows).ToTable("SmallNames", true, new string[] { "FatherName" });
                     fatherNames.Columns[0].ColumnName = "SmallName";
 
-                    lastNames.Merge(fatherNames);
-                    middleNames.Merge(lastNames);
+                    employeeFirstNames.Merge(fatherNames);
+                    middleNames.Merge(employeeFirstNames);
                     firstNames.Merge(middleNames);
 
                     // The final distinct pass removes names that appear in more than one source.
@@ -524,7 +524,7 @@ namespace Organizer {
             /// that case. They can therefore run inside an already open connection, such as during
             /// a save.
             /// </summary>
-            public static bool CheckContactExistenceByLastFirstMiddleName(string name, string lastName, string middleName) {
+            public static bool CheckContactExistenceByLastFirstMiddleName(string firstName, string lastName, string middleName) {
                 bool closeConnection = false;
                 int result = 0;
 
@@ -538,7 +538,7 @@ namespace Organizer {
                     sqlCommand.CommandText = "SELECT Count(*) AS Result FROM Contacts WHERE [Contacts.FirstName]=? AND [Contacts.MiddleName]=? AND [Contacts.LastName]=?;";
                     // Null arguments are compared as empty strings, so a null never matches a
                     // stored NULL.
-                    sqlCommand.Parameters.AddWithValue("@FirstName", name ?? "");
+                    sqlCommand.Parameters.AddWithValue("@FirstName", firstName ?? "");
                     sqlCommand.Parameters.AddWithValue("@MiddleName", middleName ?? "");
                     sqlCommand.Parameters.AddWithValue("@LastName", lastName ?? "");
                     sqlCommand.Connection = connection;
@@ -568,7 +568,7 @@ namespace Organizer {
                 return false;
             }
 
-            public static bool CheckContactExistenceByLastFirstName(string name, string lastName) {
+            public static bool CheckContactExistenceByLastFirstName(string firstName, string lastName) {
                 bool closeConnection = false;
                 int result = 0;
 
@@ -580,7 +580,7 @@ namespace Organizer {
 
                     OleDbCommand sqlCommand = new OleDbCommand();
                     sqlCommand.CommandText = "SELECT Count(*) AS Result FROM Contacts WHERE [Contacts.FirstName]=? AND [Contacts.LastName]=?;";
-                    sqlCommand.Parameters.AddWithValue("@FirstName", name ?? "");
+                    sqlCommand.Parameters.AddWithValue("@FirstName", firstName ?? "");
                     sqlCommand.Parameters.AddWithValue("@LastName", lastName ?? "");
                     sqlCommand.Connection = connection;
 
@@ -607,10 +607,7 @@ namespace Organizer {
                 return false;
             }
 
-            /// <summary>
-            /// Despite the name, this overload matches on last name alone.
-            /// </summary>
-            public static bool CheckContactExistenceByLastFirstName(string lastName) {
+            public static bool CheckContactExistenceByLastName(string lastName) {
                 bool closeConnection = false;
                 int result = 0;
 
@@ -634,7 +631,7 @@ namespace Organizer {
                     reader.Close();
                 }
                 catch (Exception exc) {
-                    ExceptionHandler.RecordException("DataSystem", "CheckContactExistenceByLastFirstName (Override 1)", exc);
+                    ExceptionHandler.RecordException("DataSystem", "CheckContactExistenceByLastName", exc);
                 }
                 finally {
                     if (closeConnection) {

@@ -63,9 +63,8 @@ namespace Organizer
                 if (employeeID != null)
                 {
                     // Return edit mode form with selected employee
-                    int EmployeesRowIndex = this.employeesBindingSource.Find
+                    this.employeesBindingSource.Position = this.employeesBindingSource.Find
                                                                 ("EmployeeID", employeeID);
-                    this.employeesBindingSource.Position = EmployeesRowIndex;
                     editMode = true;
                 }
                 else
@@ -206,20 +205,16 @@ namespace Organizer
                 // Check Input Data
                 if (!this.CheckInputData())
                 {
-                    // Hold editing row
-                    DataRow currentRow = (this.employeesBindingSource.Current
-                    as DataRowView).Row;
-
                     // This relies on the binding position equalling the row's index in the
                     // Employees table.
-                    OrganizerDataSet.EmployeesRow newEmployeeRow = DataSystem.DataSet
+                    OrganizerDataSet.EmployeesRow employeeRow = DataSystem.DataSet
                                     .Employees[this.employeesBindingSource.Position];
 
                     // CreationDate is stamped only on the first save. LastModificationDate is
                     // stamped on every save.
-                    if (newEmployeeRow.IsCreationDateNull())
-                        newEmployeeRow.CreationDate = DateTime.Now;
-                    newEmployeeRow.LastModificationDate = DateTime.Now;
+                    if (employeeRow.IsCreationDateNull())
+                        employeeRow.CreationDate = DateTime.Now;
+                    employeeRow.LastModificationDate = DateTime.Now;
                     DataSystem.Update();
                     // OK tells the caller that a save happened.
                     this.DialogResult = DialogResult.OK;
@@ -249,12 +244,12 @@ namespace Organizer
                 // Check Input Data
                 if (!this.CheckInputData())
                 {
-                    OrganizerDataSet.EmployeesRow newEmployeeRow = DataSystem.DataSet
+                    OrganizerDataSet.EmployeesRow employeeRow = DataSystem.DataSet
                                     .Employees[this.employeesBindingSource.Position];
 
-                    if (newEmployeeRow.IsCreationDateNull())
-                        newEmployeeRow.CreationDate = DateTime.Now;
-                    newEmployeeRow.LastModificationDate = DateTime.Now;
+                    if (employeeRow.IsCreationDateNull())
+                        employeeRow.CreationDate = DateTime.Now;
+                    employeeRow.LastModificationDate = DateTime.Now;
                     DataSystem.Update();
 
                     // Adds new employee
@@ -482,9 +477,9 @@ namespace Organizer
         /// </summary>
         private void SetFormText()
         {
-            OrganizerDataSet.EmployeesRow tempRow = (this.employeesBindingSource.Current as
+            OrganizerDataSet.EmployeesRow employeeRow = (this.employeesBindingSource.Current as
                                         DataRowView).Row as OrganizerDataSet.EmployeesRow;
-            this.Text = global::Organizer.Properties.Resources.EmployeeText + " " + tempRow.LastName + " " + tempRow.FirstName;
+            this.Text = global::Organizer.Properties.Resources.EmployeeText + " " + employeeRow.LastName + " " + employeeRow.FirstName;
         }
 
         /// <summary>

@@ -39,9 +39,9 @@ namespace Organizer
                     {
                         // A department is ticked only when exactly one Concerns row links it to
                         // this note.
-                        if (DataSystem.DataSet.Concerns.Select("NoteID=" + int.Parse(noteID.ToString()) + " AND DepartmentID=" + dr.DepartmentID).Length == 1)
+                        if (DataSystem.DataSet.Concerns.Select("NoteID=" + noteID.Value + " AND DepartmentID=" + dr.DepartmentID).Length == 1)
                         {
-                            this.departmentsTreeView.Nodes[node.Index].Checked = true;
+                            node.Checked = true;
                         }
                     }
                 }
@@ -287,16 +287,14 @@ namespace Organizer
                         if (tn.Checked)
                         {
                             OrganizerDataSet.ConcernsRow[] rows = (OrganizerDataSet.ConcernsRow[])DataSystem.DataSet.Concerns.Select("DepartmentID=" + tn.Name + " AND NoteID=" + notesRow.NoteID);
-                            OrganizerDataSet.ConcernsRow customerRow = null;
+                            OrganizerDataSet.ConcernsRow concernsRow = null;
                             if (rows.Length == 0)
                             {
-                                customerRow = DataSystem.DataSet.Concerns.NewConcernsRow();
+                                concernsRow = DataSystem.DataSet.Concerns.NewConcernsRow();
+                                concernsRow.DepartmentID = int.Parse(tn.Name);
+                                concernsRow.NoteID = notesRow.NoteID;
 
-                                customerRow = DataSystem.DataSet.Concerns.NewConcernsRow();
-                                customerRow.DepartmentID = int.Parse(tn.Name);
-                                customerRow.NoteID = notesRow.NoteID;
-
-                                DataSystem.DataSet.Concerns.AddConcernsRow(customerRow);
+                                DataSystem.DataSet.Concerns.AddConcernsRow(concernsRow);
                             }
                         }
                         else
@@ -353,16 +351,14 @@ namespace Organizer
                         if (tn.Checked)
                         {
                             OrganizerDataSet.ConcernsRow[] rows = (OrganizerDataSet.ConcernsRow[])DataSystem.DataSet.Concerns.Select("DepartmentID=" + tn.Name + " AND NoteID=" + notesRow.NoteID);
-                            OrganizerDataSet.ConcernsRow customerRow = null;
+                            OrganizerDataSet.ConcernsRow concernsRow = null;
                             if (rows.Length == 0)
                             {
-                                customerRow = DataSystem.DataSet.Concerns.NewConcernsRow();
+                                concernsRow = DataSystem.DataSet.Concerns.NewConcernsRow();
+                                concernsRow.DepartmentID = int.Parse(tn.Name);
+                                concernsRow.NoteID = notesRow.NoteID;
 
-                                customerRow = DataSystem.DataSet.Concerns.NewConcernsRow();
-                                customerRow.DepartmentID = int.Parse(tn.Name);
-                                customerRow.NoteID = notesRow.NoteID;
-
-                                DataSystem.DataSet.Concerns.AddConcernsRow(customerRow);
+                                DataSystem.DataSet.Concerns.AddConcernsRow(concernsRow);
                             }
                         }
                         else
@@ -558,9 +554,9 @@ namespace Organizer
                 report.Document.PrinterSettings = Properties.Settings.Default.NotePageSettings.PrinterSettings;
                 report.ReportName = "Σημείωση";
                 // Copies the current note into a new table, so the report gets exactly one record.
-                OrganizerDataSet.NotesDataTable notesObjects = new OrganizerDataSet.NotesDataTable();
-                notesObjects.ImportRow(noteRow);
-                report.DataSource.Recordset = notesObjects;
+                OrganizerDataSet.NotesDataTable notesDataTable = new OrganizerDataSet.NotesDataTable();
+                notesDataTable.ImportRow(noteRow);
+                report.DataSource.Recordset = notesDataTable;
             }
             catch (CaughtedException Ex)
             {

@@ -146,7 +146,7 @@ namespace Organizer.Tests
                 Assert.True(DataSystem.Contacts.CheckContactExistenceByLastFirstMiddleName("Μαρία", "Ιωάννου", "Ελένη"));
                 Assert.False(DataSystem.Contacts.CheckContactExistenceByLastFirstMiddleName("Μαρία", "Ιωάννου", "Άννα"));
                 Assert.True(DataSystem.Contacts.CheckContactExistenceByLastFirstName("Μαρία", "Ιωάννου"));
-                Assert.True(DataSystem.Contacts.CheckContactExistenceByLastFirstName("Ιωάννου"));
+                Assert.True(DataSystem.Contacts.CheckContactExistenceByLastName("Ιωάννου"));
                 Assert.False(DataSystem.Contacts.CheckContactExistenceByLastFirstName("Μαρία", "Παπαδόπουλος"));
                 Assert.True(DataSystem.Employees.CheckEmployeeExistence("Γιώργος", "Παπαδόπουλος", "Νίκος"));
                 Assert.False(DataSystem.Employees.CheckEmployeeExistence("Γιώργος", "Παπαδόπουλος", "Κώστας"));
