@@ -60,9 +60,6 @@ namespace Organizer {
                         DataSystem.DataSet.CalendarEvents.RejectChanges();
                         Global.NeedsUIRefresh = true;
                     }
-                    // This is redundant with the using block. Disposing twice is harmless for a
-                    // Form.
-                    calendarEventForm.Dispose();
                 }
             } catch (CaughtedException cex) {
                 MessageBox.Show(cex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
@@ -194,13 +191,13 @@ namespace Organizer {
                     // Only one reminder window exists at a time. Reminders that fire while it is
                     // open are added to it instead of opening a new one.
                     if (Global.ReminderForm == null || Global.ReminderForm.IsDisposed) {
-                        Global.ReminderForm = new ReminderForm(schedule, (ScheduleAppointment)e.Appointment);
+                        Global.ReminderForm = new ReminderForm(schedule, e.Appointment);
                         Global.ReminderForm.Show();
                         // BringToFront is skipped when the window is minimized, so a reminder does
                         // not pop over the user's work against their choice.
                         if (Global.ReminderForm.WindowState != FormWindowState.Minimized) Global.ReminderForm.BringToFront();
                     } else {
-                        Global.ReminderForm.AddItem((ScheduleAppointment)e.Appointment);
+                        Global.ReminderForm.AddItem(e.Appointment);
                         if (Global.ReminderForm != null) {
                             if (!Global.ReminderForm.Visible) Global.ReminderForm.Show();
                             if (Global.ReminderForm.WindowState != FormWindowState.Minimized) Global.ReminderForm.BringToFront();
@@ -231,10 +228,6 @@ namespace Organizer {
                 } else {
                     e.Cancel = true;
                 }
-
-                // This sets the wait cursor again after the dialog. The finally block restores the
-                // default cursor right away.
-                Cursor.Current = Cursors.WaitCursor;
 
             } catch (CaughtedException cex) {
                 MessageBox.Show(cex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
@@ -370,8 +363,7 @@ namespace Organizer {
                                 schedule.SelectedAppointments.Clear();
                                 schedule.GetAppointmentAt().Selected = true;
                             }
-                            ScheduleAppointment app = schedule.GetAppointmentAt();
-                            ShowCalendarEventDetails(app);
+                            ShowCalendarEventDetails(schedule.GetAppointmentAt());
                         }
                     }
                 }
@@ -449,8 +441,7 @@ namespace Organizer {
         private Image GetIconOfEventCategory(OrganizerDataSet.CalendarEventCategoriesRow row) {
             try {
                 if (!row.IsIconNull()) {
-                    Byte[] iconBuffer = new Byte[0];
-                    iconBuffer = (Byte[])(row.Icon);
+                    Byte[] iconBuffer = row.Icon;
                     MemoryStream ms = new MemoryStream(iconBuffer);
                     // The stream was already built on the buffer, so this Write overwrites the
                     // same bytes and leaves the position at the end. Image.FromStream still

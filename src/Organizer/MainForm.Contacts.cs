@@ -108,18 +108,15 @@ namespace Organizer
                 Cursor.Current = Cursors.WaitCursor;
                 PrepareContactsReport();
                 Global.PreviewDocument(gridEXPrintDocument);
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "PreviewContacts", ex);
-                return;
             }
             finally
             {
@@ -158,18 +155,15 @@ namespace Organizer
                 {
                     MessageBox.Show(Properties.Resources.InvalidPrinterError, Global.AssemblyTitle);
                 }
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "PrintContacts", ex);
-                return;
             }
             finally
             {
@@ -234,18 +228,15 @@ namespace Organizer
                 Cursor.Current = Cursors.WaitCursor;
                 PreparePhonesBookletReport();
                 Global.PreviewDocument(report.Document);
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "PreviewPhonesBooklet", ex);
-                return;
             }
             finally 
             {
@@ -282,18 +273,15 @@ namespace Organizer
                 {
                     MessageBox.Show(Properties.Resources.InvalidPrinterError, Global.AssemblyTitle);
                 }
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "PrintPhonesBooklet", ex);
-                return;
             }
             finally 
             {
@@ -428,18 +416,15 @@ namespace Organizer
                         Global.StartProcess(mail);
                     }
                 }
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "SendMail", ex);
-                return;
             }
             finally
             {
@@ -524,19 +509,19 @@ namespace Organizer
                 if (Properties.Settings.Default.ContactsLabelsReportName == "Custom")
                 {
                     report.Layout.ColumnLayout = ColumnLayoutEnum.ColumnFirst;
-                    report.Layout.Columns = (int)Properties.Settings.Default.CustomLabelColumnsCount;
+                    report.Layout.Columns = Properties.Settings.Default.CustomLabelColumnsCount;
                     // 56.692913386 converts the stored millimetre settings into twips (1440 per
                     // inch / 25.4). For example, a 2.5 mm top margin becomes about 141.73 twips.
                     // Every custom label dimension below uses the same factor, so a change to the
                     // settings' unit must change all of them together.
-                    report.Layout.MarginTop = (double)(56.692913386 * Properties.Settings.Default.CustomLabelTopMargin);
-                    report.Layout.MarginLeft = (double)(56.692913386 * Properties.Settings.Default.CustomLabelLeftMargin);
-                    report.Layout.LabelSpacingX = (double)(56.692913386 * Properties.Settings.Default.CustomLabelHorizontalDistance);
-                    report.Layout.LabelSpacingY = (double)(56.692913386 * Properties.Settings.Default.CustomLabelVerticalDistance);
-                    report.Fields["LabelField"].MarginLeft = (double)(56.692913386 * Properties.Settings.Default.CustomLabelLeftPadding);
-                    report.Fields["LabelField"].MarginTop = (double)(56.692913386 * Properties.Settings.Default.CustomLabelTopPadding);
-                    report.Fields["LabelField"].Height = (double)(56.692913386 * Properties.Settings.Default.CustomLabelHeight);
-                    report.Fields["LabelField"].Width = (double)(56.692913386 * Properties.Settings.Default.CustomLabelWidth);
+                    report.Layout.MarginTop = 56.692913386 * Properties.Settings.Default.CustomLabelTopMargin;
+                    report.Layout.MarginLeft = 56.692913386 * Properties.Settings.Default.CustomLabelLeftMargin;
+                    report.Layout.LabelSpacingX = 56.692913386 * Properties.Settings.Default.CustomLabelHorizontalDistance;
+                    report.Layout.LabelSpacingY = 56.692913386 * Properties.Settings.Default.CustomLabelVerticalDistance;
+                    report.Fields["LabelField"].MarginLeft = 56.692913386 * Properties.Settings.Default.CustomLabelLeftPadding;
+                    report.Fields["LabelField"].MarginTop = 56.692913386 * Properties.Settings.Default.CustomLabelTopPadding;
+                    report.Fields["LabelField"].Height = 56.692913386 * Properties.Settings.Default.CustomLabelHeight;
+                    report.Fields["LabelField"].Width = 56.692913386 * Properties.Settings.Default.CustomLabelWidth;
                     // The field sits at the section origin, so the padding margins above are the
                     // only inset inside each label.
                     report.Fields["LabelField"].Left = 0.0;
@@ -544,11 +529,11 @@ namespace Organizer
                     // One label column is as wide as the label plus the horizontal gap. For
                     // example, 63.5 mm + 2.5 mm gives 66 mm, about 3741.73 twips. The columns
                     // count and left margin have to fit the paper with this width.
-                    report.Layout.Width = (double)(56.692913386 * (Properties.Settings.Default.CustomLabelHorizontalDistance + Properties.Settings.Default.CustomLabelWidth));
+                    report.Layout.Width = 56.692913386 * (Properties.Settings.Default.CustomLabelHorizontalDistance + Properties.Settings.Default.CustomLabelWidth);
                     // The detail section is as tall as one label plus the vertical gap, so each
                     // record moves down one label pitch. For example, 38.1 mm + 0.0 mm gives about
                     // 2160 twips.
-                    report.Sections["Detail"].Height = (double)(56.692913386 * (Properties.Settings.Default.CustomLabelVerticalDistance + Properties.Settings.Default.CustomLabelHeight));
+                    report.Sections["Detail"].Height = 56.692913386 * (Properties.Settings.Default.CustomLabelVerticalDistance + Properties.Settings.Default.CustomLabelHeight);
                 } 
                 
                 OrganizerDataSet.ContactsDataTable contactsTable = null;
@@ -585,18 +570,15 @@ namespace Organizer
                 Cursor.Current = Cursors.WaitCursor;
                 PrepareContactsLabelsReport();
                 Global.PreviewDocument(report.Document);
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "PreviewContactsLabels", ex);
-                return;
             }
             finally
             {
@@ -631,18 +613,15 @@ namespace Organizer
                 {
                     MessageBox.Show(Properties.Resources.InvalidPrinterError, Global.AssemblyTitle);
                 }
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "PrintContactsLabels", ex);
-                return;
             }
             finally
             {
@@ -771,24 +750,20 @@ namespace Organizer
                         DataSystem.DataSet.CalendarEvents.RejectChanges();
                         Global.NeedsUIRefresh = true;
                     }
-                    editForm.Dispose();
                 }
                 // Setting the schedule to null and then back forces the calendar to rebind and
                 // show the updated appointments.
                 calendar.Schedule = null;
                 calendar.Schedule = schedule;
-                return;
             }
             catch (CaughtedException ex)
             {
                 MessageBox.Show(ex.Message, Global.AssemblyTitle, MessageBoxButtons.OK);
-                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(Properties.Resources.GeneralExceptionMessage, Global.AssemblyTitle, MessageBoxButtons.OK);
                 ExceptionHandler.RecordException(this.Name, "NewCalendarEvent", ex);
-                return;
             }
             finally 
             {

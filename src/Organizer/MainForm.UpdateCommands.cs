@@ -41,7 +41,7 @@ public partial class MainForm : System.Windows.Forms.Form
                     // A single selection can be a group or other non-record row, so editing is
                     // allowed only when the current row is a data record.
                     editDataCommand.Enabled = !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;
-                    editContactCommand.Enabled = !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;;
+                    editContactCommand.Enabled = !contactsPanel.Closed && contactsGrid.GetRow().RowType == RowType.Record;
                 } 
                 else if (!calendarPanel.Closed && schedule.SelectedAppointments.Count == 1 && schedule.Focused || !calendarSearchPanel.Closed && calendarEventsGrid.SelectedItems.Count == 1 && calendarEventsGrid.Focused)
                 {
@@ -52,12 +52,12 @@ public partial class MainForm : System.Windows.Forms.Form
                 } 
                 else if (!notesPanel.Closed && notesGrid.SelectedItems.Count == 1)
                 {
-                    editDataCommand.Enabled = !notesPanel.Closed && notesGrid.GetRow().RowType == RowType.Record;;
+                    editDataCommand.Enabled = !notesPanel.Closed && notesGrid.GetRow().RowType == RowType.Record;
                     editNoteCommand.Enabled = !notesPanel.Closed && notesGrid.GetRow().RowType == RowType.Record;
                 } 
                 else if (!departmentsEmployeesPanel.Closed && departmentsEmployeesGrid.SelectedItems.Count == 1)
                 {
-                    editDataCommand.Enabled = !departmentsEmployeesPanel.Closed && departmentsEmployeesGrid.GetRow().RowType == RowType.Record;;
+                    editDataCommand.Enabled = !departmentsEmployeesPanel.Closed && departmentsEmployeesGrid.GetRow().RowType == RowType.Record;
                     editDepartmentEmployeeCommand.Enabled = !departmentsEmployeesPanel.Closed && departmentsEmployeesGrid.GetRow().RowType == RowType.Record;
                 } 
                 else 
@@ -101,7 +101,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 // In demo mode the database cannot be changed.
                 changeDatabaseCmd.Enabled = Global.IsDemo ? InheritableBoolean.False : InheritableBoolean.True;
 
-                exportToExcelCommand.Enabled = !contactsPanel.Closed || !departmentsEmployeesPanel.Closed | !notesPanel.Closed;
+                exportToExcelCommand.Enabled = !contactsPanel.Closed || !departmentsEmployeesPanel.Closed || !notesPanel.Closed;
                 
                 if (themeGallery.GalleryItems.Count > 0)
                 {

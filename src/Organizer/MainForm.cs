@@ -487,16 +487,9 @@ namespace Organizer
             {
                 Organizer.Properties.Settings.Default.ContactsPageSettings = (PageSettings)pageSettings.Clone();
             }
-            // Only this branch reads the calendar print time settings, and only when
-            // CalendarPageSettings was still null.
             if (Organizer.Properties.Settings.Default.CalendarPageSettings == null)
             {
                 Organizer.Properties.Settings.Default.CalendarPageSettings = (PageSettings)pageSettings.Clone();
-
-                float dailyStartTime = Organizer.Properties.Settings.Default.CalendarPrintDailyStartTime;
-                float dailyEndTime = Organizer.Properties.Settings.Default.CalendarPrintDailyEndTime;
-                float weeklyStartTime = Organizer.Properties.Settings.Default.CalendarPrintWeeklyStartTime;
-                float weeklyEndTime = Organizer.Properties.Settings.Default.CalendarPrintWeeklyStartTime;
             }
             if (Organizer.Properties.Settings.Default.NotesPageSettings == null)
             {
