@@ -457,7 +457,7 @@ public partial class OrganizerDataSet : DataSet {
 
     /// <summary>
     /// The event categories. Category 1 is the default one. Colours are text holding a signed
-    /// ARGB integer; new rows start white on black.
+    /// ARGB integer; new rows start black on white.
     /// </summary>
     public partial class CalendarEventCategoriesDataTable : OrganizerDataTable<CalendarEventCategoriesRow> {
         public CalendarEventCategoriesDataTable() : base("CalendarEventCategories") {

@@ -410,7 +410,7 @@ namespace Organizer {
                     }
 
                     ScheduleFormatCondition condition = null;
-                    // Check if CalendarEventID will be null or will be 1 (the default value of the category).
+                    // Check if CalendarEventCategoryID will be null or will be 1 (the default value of the category).
                     // If this check is not done, to create the condition in the second row of the next if.
                     if (row.CalendarEventCategoryID != 1) {
                         condition = new ScheduleFormatCondition(field, Janus.Windows.Schedule.ConditionOperator.Equal, row.CalendarEventCategoryID);

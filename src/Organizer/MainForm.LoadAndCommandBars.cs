@@ -1,4 +1,4 @@
-#region -> Using (What is that and WHY)
+#region -> Using
 
 using System;
 using System.IO;

@@ -105,9 +105,8 @@ public partial class MainForm : System.Windows.Forms.Form
                 
                 if (themeGallery.GalleryItems.Count > 0)
                 {
-                    // Settings.Default.Theme is used as an index into the gallery, so it must lie
-                    // within the gallery's item range; the count check avoids indexing an empty
-                    // gallery before it is filled.
+                    // Settings.Default.Theme is the key of a gallery item; the count check avoids
+                    // looking it up in the gallery before it is filled.
                     themeGallery.SelectedItem = themeGallery.GalleryItems[Settings.Default.Theme];
                 }
 

@@ -95,7 +95,7 @@ namespace Organizer
                     // the refresh and shows the error again.
                     Global.NeedsRefresh = false;
 
-                    // Close the related edit form, if any opened (i.e. refreshed by a notification from DetectChanges())
+                    // Close the related edit form, if any opened
                     if (OwnedForms.Length > 0)
                     {
                         // Only the first owned form is checked, and the type must match exactly,

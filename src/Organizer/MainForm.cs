@@ -24,7 +24,7 @@ namespace Organizer
     /// </summary>
     public partial class MainForm : Form
     {
-        // here true if the application run with run with autorun
+        // here true if the application run with autorun
         private bool startedWithAutorun;  
         
         // here true if the application is closing
