@@ -729,15 +729,10 @@ namespace Janus.Windows.GridEX
             GridEXCell cell = column.Table == row.Table ? row.Cells[column.Index] : row.Cells[column.Key];
             if (cell == null)
                 return null;
-            if (column.ColumnType == ColumnType.Image || IsImageColumn(column))
+            if (column.ColumnType == ColumnType.Image)
                 return cell.ShownImage;
             object value = cell.Value;
             return value is Image ? null : value;
-        }
-
-        private static bool IsImageColumn(GridEXColumn column)
-        {
-            return column.ColumnType == ColumnType.Image;
         }
 
         private void BuildColumns()
@@ -800,7 +795,7 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The text of a record's card: its caption, then "field: value" lines.</summary>
-        private string CardText(GridEXRow row, out int lines)
+        private string CardText(GridEXRow row)
         {
             List<string> parts = new List<string>();
             if (!string.IsNullOrEmpty(row.CardCaptionText))
@@ -814,7 +809,6 @@ namespace Janus.Windows.GridEX
                 if (text.Length > 0)
                     parts.Add(column.Caption + ": " + text);
             }
-            lines = Math.Max(parts.Count, 1);
             return string.Join(Environment.NewLine, parts.ToArray());
         }
 
@@ -860,8 +854,7 @@ namespace Janus.Windows.GridEX
                     object value;
                     if (column == null)
                     {
-                        int lines = 1;
-                        value = row.RowType == RowType.GroupHeader ? row.GroupText : CardText(row, out lines);
+                        value = row.RowType == RowType.GroupHeader ? row.GroupText : CardText(row);
                         // a card is as high as its lines are drawn
                         height = Math.Max(height, (row.RowType == RowType.GroupHeader ? Font.Height :
                             TextRenderer.MeasureText((string)value, Font).Height) + 8);
@@ -907,9 +900,8 @@ namespace Janus.Windows.GridEX
                 GridEXColumn column = Columns[j].Tag as GridEXColumn;
                 if (column == null)
                 {
-                    int lines;
                     if (cell.Row.RowType == RowType.Record)
-                        cell.Row.ShownRow.Cells[j].Value = CardText(cell.Row, out lines);
+                        cell.Row.ShownRow.Cells[j].Value = CardText(cell.Row);
                 }
                 else if (column.Key == cell.Column.Key)
                     cell.Row.ShownRow.Cells[j].Value = GetShownValue(cell.Row, column, j == 0) ?? (column.ColumnType == ColumnType.Image ? NoImage : null);

@@ -30,8 +30,8 @@ namespace Janus.Windows.GridEX.EditControls
             textBox.Dock = DockStyle.Fill;
             textBox.TextChanged += TextBox_TextChanged;
             textBox.KeyPress += TextBox_KeyPress;
-            textBox.Enter += delegate { Show(false); };
-            textBox.Leave += delegate { Show(true); };
+            textBox.Enter += delegate { ShowValue(false); };
+            textBox.Leave += delegate { ShowValue(true); };
             Controls.Add(textBox);
             Height = textBox.PreferredHeight;
         }
@@ -50,7 +50,7 @@ namespace Janus.Windows.GridEX.EditControls
                 if (Equals(converted, this.value))
                     return;
                 this.value = converted;
-                Show(!textBox.Focused);
+                ShowValue(!textBox.Focused);
                 OnValueChanged(EventArgs.Empty);
             }
         }
@@ -62,21 +62,21 @@ namespace Janus.Windows.GridEX.EditControls
         public NumericEditFormatMask FormatMask
         {
             get { return formatMask; }
-            set { formatMask = value; Show(!textBox.Focused); }
+            set { formatMask = value; ShowValue(!textBox.Focused); }
         }
 
         /// <summary>The decimal digits shown (for General).</summary>
         public int DecimalDigits
         {
             get { return editMode == NumericEditMode.Integer ? 0 : decimalDigits; }
-            set { decimalDigits = value; Show(!textBox.Focused); }
+            set { decimalDigits = value; ShowValue(!textBox.Focused); }
         }
 
         /// <summary>Whether whole numbers only are typed.</summary>
         public NumericEditMode EditMode
         {
             get { return editMode; }
-            set { editMode = value; Show(!textBox.Focused); }
+            set { editMode = value; ShowValue(!textBox.Focused); }
         }
 
         /// <summary>The most characters that can be typed.</summary>
@@ -134,7 +134,7 @@ namespace Janus.Windows.GridEX.EditControls
         }
 
         /// <summary>Shows the value formatted (or plain, while it is edited).</summary>
-        private void Show(bool formatted)
+        private void ShowValue(bool formatted)
         {
             showing = true;
             try

@@ -124,20 +124,6 @@ namespace Janus.Windows.GridEX
             }
             return value is DBNull ? null : value;
         }
-
-        /// <summary>Tells whether the row's data item has the field.</summary>
-        internal bool HasField(string field)
-        {
-            if (DataRow == null || string.IsNullOrEmpty(field))
-                return false;
-            DataRowView view = DataRow as DataRowView;
-            if (view != null)
-                return view.Row.Table.Columns.Contains(field);
-            DataRow dataRow = DataRow as DataRow;
-            if (dataRow != null)
-                return dataRow.Table.Columns.Contains(field);
-            return TypeDescriptor.GetProperties(DataRow).Find(field, true) != null;
-        }
     }
 
     #endregion

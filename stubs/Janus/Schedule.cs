@@ -457,7 +457,7 @@ namespace Janus.Windows.Schedule
 
         /// <summary>
         /// The appointments overlapping [from, to): single rows, exception rows and occurrences of
-        /// recurring rows; only those of the given owners when owners is not null.
+        /// recurring rows; only those of the given owner when owner is not null.
         /// </summary>
         internal List<ScheduleAppointment> GetAppointments(DateTime from, DateTime to, ScheduleAppointmentOwner owner)
         {

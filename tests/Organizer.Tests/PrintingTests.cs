@@ -34,9 +34,9 @@ namespace Organizer.Tests
         {
             using (MainForm form = NewMainForm())
             {
-                bool flag;
+                bool boolValue;
                 for (int i = 0; i < settings.Length; i += 2)
-                    Properties.Settings.Default[settings[i]] = bool.TryParse(settings[i + 1], out flag) ? flag : (object)settings[i + 1];
+                    Properties.Settings.Default[settings[i]] = bool.TryParse(settings[i + 1], out boolValue) ? boolValue : (object)settings[i + 1];
                 Call(form, prepare);
                 object report = Field<object>(form, "report");
                 PrintDocument document = (PrintDocument)report.GetType().GetProperty("Document").GetValue(report, null);
