@@ -574,7 +574,7 @@ namespace Organizer
             this.categoryLbl = new System.Windows.Forms.Label();
             this.appointmentInfoLbl = new System.Windows.Forms.Label();
             this.descriptionLbl = new System.Windows.Forms.Label();
-            this.asdLbl = new System.Windows.Forms.Label();
+            this.calendarEventNotesLbl = new System.Windows.Forms.Label();
             this.contactsGrid = new Janus.Windows.GridEX.GridEX();
             this.notesGrid = new Janus.Windows.GridEX.GridEX();
             this.departmentsEmployeesGrid = new Janus.Windows.GridEX.GridEX();
@@ -4428,18 +4428,18 @@ namespace Organizer
             // 
             // calendarEventLowerPanelContainer
             // 
-            this.calendarEventLowerPanelContainer.Controls.Add(this.asdLbl);
+            this.calendarEventLowerPanelContainer.Controls.Add(this.calendarEventNotesLbl);
             this.calendarEventLowerPanelContainer.Location = new System.Drawing.Point(0, 0);
             this.calendarEventLowerPanelContainer.Name = "calendarEventLowerPanelContainer";
             this.calendarEventLowerPanelContainer.Size = new System.Drawing.Size(260, 100);
             this.calendarEventLowerPanelContainer.TabIndex = 0;
             // 
-            // asdLbl
+            // calendarEventNotesLbl
             // 
-            this.asdLbl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.asdLbl.Name = "asdLbl";
-            this.asdLbl.Padding = new System.Windows.Forms.Padding(6, 6, 6, 0);
-            this.asdLbl.TabIndex = 0;
+            this.calendarEventNotesLbl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.calendarEventNotesLbl.Name = "calendarEventNotesLbl";
+            this.calendarEventNotesLbl.Padding = new System.Windows.Forms.Padding(6, 6, 6, 0);
+            this.calendarEventNotesLbl.TabIndex = 0;
             // 
             // calendarEventPanel
             // 

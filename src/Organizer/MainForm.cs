@@ -188,7 +188,7 @@ namespace Organizer
         private System.Windows.Forms.Label descriptionLbl;
         private System.Windows.Forms.Label appointmentInfoLbl;
         private System.Windows.Forms.Label categoryLbl;
-        private System.Windows.Forms.Label asdLbl;
+        private System.Windows.Forms.Label calendarEventNotesLbl;
         private Janus.Windows.UI.Dock.UIPanelGroup calendarEventPanel;
         private Janus.Windows.UI.Dock.UIPanel calendarEventUpperPanel;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer calendarEventUpperPanelContainer;
