@@ -213,6 +213,8 @@ namespace Organizer
 			{
 				if (document.PrinterSettings.IsValid)
 				{
+					// Mono's preview brings its own controller only to a document without one from an earlier preview
+					document.PrintController = new StandardPrintController();
 					printPreviewForm = new PrintPreviewForm(document);
 					printPreviewForm.ShowIcon = true;
 					printPreviewForm.MinimizeBox = true;

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -76,6 +77,42 @@ namespace Organizer.Tests
                 List<string> labels = PrintReport("PrepareContactsLabelsReport", "ContactsLabelsReportName", "Custom", "PrintLabelCustomData", "True",
                     "LabelCustomData", "Προς [FirstName] [LastName], [HomeCity]").SelectMany(page => page).ToList();
                 Assert.Equal(new[] { "Προς Γιώργος Αντωνίου, Αθήνα", "Προς Νίκος Βασιλείου, Βόλος", "Προς Μαρία Αλεξίου, Πάτρα" }, labels);
+            }
+        }
+
+        [Fact]
+        public void EachPreviewOfTheContactsListShowsItsPage()
+        {
+            using (new TestDatabase())
+            using (MainForm form = NewMainForm())
+            {
+                AddContacts();
+                Field<Janus.Windows.GridEX.GridEX>(form, "contactsGrid").DataSource = Field<object>(form, "contactsBindingSource");
+                for (int preview = 1; preview <= 2; preview++)
+                {
+                    // the preview is looked at as it draws itself, then closed
+                    bool pageShown = false;
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (PrintPreviewDialog dialog in Application.OpenForms.OfType<PrintPreviewDialog>().ToList())
+                        {
+                            PrintPreviewControl control = dialog.PrintPreviewControl;
+                            using (Bitmap drawn = new Bitmap(control.Width, control.Height))
+                            {
+                                control.DrawToBitmap(drawn, new Rectangle(0, 0, control.Width, control.Height));
+                                for (int x = 0; x < drawn.Width && !pageShown; x += 4)
+                                    for (int y = 0; y < drawn.Height && !pageShown; y += 4)
+                                        pageShown = drawn.GetPixel(x, y).ToArgb() == Color.White.ToArgb();
+                            }
+                            dialog.Close();
+                        }
+                    };
+                    timer.Start();
+                    Call(form, "PreviewContacts");
+                    timer.Dispose();
+                    Assert.True(pageShown, "preview " + preview);
+                }
             }
         }
 
